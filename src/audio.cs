@@ -1,0 +1,22 @@
+using UnityEngine;
+
+/// <summary>
+/// Start and Update are empty, so attaching this component has no effect.
+/// </summary>
+public class audio : MonoBehaviour
+{
+    public audio()
+    {
+
+    }
+
+    void Start()
+    {
+
+    }
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+}

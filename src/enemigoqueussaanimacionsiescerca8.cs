@@ -1,0 +1,37 @@
+using UnityEngine;
+
+public class enemigoqueussaanimacionsiescerca8 : MonoBehaviour {
+
+	public GameObject Target;
+	public float targetX;
+	public float selfX;
+	public Animation animation; 
+
+	// Use this for initialization
+	void Start () {
+		animation= GetComponent<Animation>();
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+
+		targetX = Target.transform.position.x;
+		selfX = transform.position.x;
+
+		// An exact float equality, so the clip plays only on frames where the offset is exactly 3.
+		if (selfX - targetX == 3 ) { 
+			animation.Play(animation.clip.name);
+		}
+
+	}
+
+
+	public void OnTriggerEnter2D (Collider2D other) {  
+		if (other.gameObject.tag == "Player") { 
+			Target.GetComponent<ControladorPersonaje>().lh=true;
+			gameObject.SetActive (false);
+		}
+	} 
+
+}

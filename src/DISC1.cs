@@ -77,7 +77,7 @@ public class DISC1 : MonoBehaviour
         disco2BActive = disco2ObjectB.GetComponent<disco2>().Pressed;
         disco8State = disco8Object.GetComponent<disco8>().Zone1Hit;
         disco8Mode = disco8Object.GetComponent<disco8>().Zone2Hit;
-        disco08Flag = disco08Object.GetComponent<disco08>().a;
+        disco08Flag = disco08Object.GetComponent<disco08>().Active;
         Debug.Log(disco8Mode);
         Debug.Log(disco8State);
         Debug.Log(hitState);

@@ -1,6 +1,91 @@
 using UnityEngine;
 public partial class ObjectPool : MonoBehaviour
 {
+    public GameObject ObjectPrefab;
+    public GameObject PlatformObserver;
+    public GameObject gameState;
+    public bool SpawnDisabled = false;
+    public float SpawnInterval = 1.5f;
+    /// <summary>
+    /// The run-clock count the placement methods compare with; SpawnByPattern copies it from the
+    /// platform observer on every call.
+    /// </summary>
+    public int PatternIndex;
+    /// <summary>
+    /// Which of the ten layouts (0 to 9) this run uses, drawn once in Start.
+    /// </summary>
+    public int LayoutIndex;
+    private GameObject[] pooledObjects;
+    private int poolSize = 10;
+    private int nextIndex = 0;
+    private float spawnX;
+    private Vector2 hiddenPosition = new Vector2(-20f, -25f);
+    int frameCount;
+
+    private void Start()
+    {
+        if (gameState == null)
+        {
+            gameState = GameObject.FindWithTag("estado");
+        }
+        // Inside the zone the spawn interval follows the zone's speed band.
+        if (gameState.GetComponent<EstadoJuego>().IsInZone == true)
+        {
+            SpawnInterval = gameState.GetComponent<EstadoJuego>().FactorA;
+        }
+        Invoke(nameof(StartSpawning), 0.5f);
+        frameCount = 0;
+        LayoutIndex = Random.Range(0, 10);
+    }
+
+    private void StartSpawning()
+    {
+        InvokeRepeating(nameof(SpawnByPattern), 0.5f, SpawnInterval);
+    }
+
+    /// <summary>
+    /// Calls the placement method of the layout for the count's band: up to 50, 51-100, 101-150,
+    /// 151-200, 201-250, 251-299, and 300 on. Layout 0 has no methods for its first four bands.
+    /// </summary>
+    private void SpawnByPattern()
+    {
+        if (SpawnDisabled == false && frameCount > 5)
+        {
+            PatternIndex = PlatformObserver.GetComponent<observadorplatafromas>().PlayerContactCount;
+            int band = PatternIndex <= 50 ? 0 : PatternIndex <= 100 ? 1 : PatternIndex <= 150 ? 2 : PatternIndex <= 200 ? 3 : PatternIndex <= 250 ? 4 : PatternIndex < 300 ? 5 : 6;
+            System.Action[] layout = LayoutIndex switch
+            {
+                0 => new System.Action[] { null, null, null, null, PlaceSeriesAt3000, PlaceSeriesAt4200, PlaceSeriesAt4700 },
+                1 => new System.Action[] { PlaceOpeningSeries, PlaceMidSeries, PlaceEarlyPlatforms, PlaceMidPlatforms, PlaceUpperPlatforms, PlaceFarPlatforms, PlaceFinalPlatforms },
+                2 => new System.Action[] { SpawnFirstGroup, SpawnSecondGroup, SpawnThirdGroup, SpawnFourthGroup, SpawnFifthGroup, SpawnSixthGroup, SpawnLateWave },
+                3 => new System.Action[] { SpawnEarlyWave, SpawnMidWave, SpawnLateMidWave, SpawnFinalWave, PlaceSpawnsGroup201To215, PlaceSpawnsGroup267To299, PlaceSpawnsGroup300To400 },
+                4 => new System.Action[] { PlaceSpawnsGroup0To50, PlaceSpawnsGroup51To100, PlaceWave1, PlaceWave2, PlaceWave3, PlaceWave4, PlaceWave5 },
+                5 => new System.Action[] { PlaceEarlyObjects, PlaceMidObjects, PlaceLateObjects, PlaceFinalObjects, PlaceEndObjects, PlaceMidBlockObjects, PlaceLateObjects2 },
+                6 => new System.Action[] { PlaceEarlyObjects2, PlaceMiddleObjects, SpawnBlockOne, SpawnBlockTwo, SpawnBlockThree, SpawnBlockFour, SpawnBlockFive },
+                7 => new System.Action[] { SpawnEarlyPatterns, SpawnMidPatterns, SpawnLatePatterns, SpawnFinalPatterns, SpawnExtraPatterns, PositionForMidRange, PositionForLateRange },
+                8 => new System.Action[] { PositionForStartRange, PositionForEarlyRange, PlaceGroup130To149, PlaceGroup184To200, PlaceGroup201To215, PlaceGroup267To299, PlaceGroup300To400 },
+                _ => new System.Action[] { SpawnEarlyPattern, SpawnMidPattern, SpawnLatePattern, SpawnLaterPattern, SpawnFinalPattern, SpawnEndPattern, PlaceNextObject },
+            };
+            layout[band]?.Invoke();
+        }
+    }
+
+    /// <summary>
+    /// Builds the pool on the second frame: poolSize copies of ObjectPrefab, parked off the level.
+    /// </summary>
+    void Update()
+    {
+        frameCount++;
+        if (frameCount == 2)
+        {
+            pooledObjects = new GameObject[poolSize];
+            for (int i = 0; i < poolSize; i++)
+            {
+                pooledObjects[i] = (GameObject)Instantiate(ObjectPrefab, hiddenPosition, Quaternion.identity);
+            }
+        }
+    }
+
     /// <summary>
     /// Moves the next pooled object for steps 201 to 215. It checks PatternIndex against each step
     /// in turn. Nothing in the method changes PatternIndex, so at most one block runs per call.

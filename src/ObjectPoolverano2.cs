@@ -47,9 +47,7 @@ public partial class ObjectPoolverano2 : MonoBehaviour {
 				SpawnInterval = 1.3f;
 			}
 		}
-		// The target is named by string, so renaming "activar" breaks this call without any
-		// compile error.
-		Invoke("activar", 0.5f);
+		Invoke(nameof(StartSpawning), 0.5f);
 		frameCount = 0; 
 		// The int overload of Random.Range excludes its upper bound, so PatternIndex is 0 to 9.
 		// That matches the ten branches in SpawnByPattern.
@@ -64,8 +62,8 @@ public partial class ObjectPoolverano2 : MonoBehaviour {
 	/// this is called again.
 	/// </summary>
 	private void StartSpawning () {
-		// The first Refresh fires 0.5 s after this call, then every SpawnInterval seconds.
-		InvokeRepeating ("Refresh", 0.5f, SpawnInterval);
+		// The first SpawnByPattern fires 0.5 s after this call, then every SpawnInterval seconds.
+		InvokeRepeating (nameof(SpawnByPattern), 0.5f, SpawnInterval);
 		
 	}
 	/// <summary>

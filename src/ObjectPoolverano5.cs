@@ -54,7 +54,7 @@ public partial class ObjectPoolverano5 : MonoBehaviour {
 		if(SpawnRate == 0 || SpawnRate == 1.5f) {
 			SpawnRate = 1;
 		}
-		Invoke("|dy", 0.5f);
+		Invoke(nameof(BeginRepeatingSpawn), 0.5f);
 		frameCount = 0;
 		// Random.Range with int arguments excludes the upper bound, so this yields 0–9, matching
 		// the ten layout branches in SpawnByPattern.
@@ -68,7 +68,7 @@ public partial class ObjectPoolverano5 : MonoBehaviour {
 	/// read here, changing it afterwards has no effect on the running timer.
 	/// </summary>
 	void BeginRepeatingSpawn() {
-		InvokeRepeating("||||||||||p", 0.5f, SpawnRate);
+		InvokeRepeating(nameof(SpawnByPattern), 0.5f, SpawnRate);
 	}
 	/// <summary>
 	/// Runs on a repeating timer, so it depends on the pool built in Update at frame 2. The

@@ -121,7 +121,7 @@ public class Scroll : MonoBehaviour {
 
 			destructorActive = DestructorObject.GetComponent<destructor>().aep;
 			isStarting = Player.GetComponent<ControladorPersonaje>().km;
-			ScoreValue = ScoreObject.GetComponent<puntaje>().axl;
+			ScoreValue = ScoreObject.GetComponent<puntaje>().Score;
 
 			// While the run is starting with a score below 0.1, startTime is reset every frame,
 			// which pins the offset at 0 until scoring begins.

@@ -123,7 +123,7 @@ public class Scroll1 : MonoBehaviour {
 		{
 			destructorActive = DestructorObject.GetComponent<destructor>().aep;
 			isStarting = Player.GetComponent<ControladorPersonaje>().km;
-			ScoreValue = ScoreObject.GetComponent<puntaje>().axl;
+			ScoreValue = ScoreObject.GetComponent<puntaje>().Score;
 
 			// startTime is held at the current time until the score passes 0.1, so scrolling
 			// starts from offset 0.

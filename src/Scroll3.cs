@@ -107,7 +107,7 @@ public class Scroll3 : MonoBehaviour {
 		{
 			destructorActive = DestructorObject.GetComponent<destructor>().aep;
 			isStarting = Player.GetComponent<ControladorPersonaje>().km;
-			ScoreValue = ScoreObject.GetComponent<puntaje>().axl;
+			ScoreValue = ScoreObject.GetComponent<puntaje>().Score;
 
 			// Holding startTime at the current time before scoring keeps the layer at offset 0.
 			if (isStarting == true && ScoreValue < 0.1)

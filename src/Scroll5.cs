@@ -104,7 +104,7 @@ public class Scroll5 : MonoBehaviour {
 		{
 			destructorActive = DestructorObject.GetComponent<destructor>().aep;
 			isStarting = Player.GetComponent<ControladorPersonaje>().km;
-			ScoreValue = ScoreObject.GetComponent<puntaje>().axl;
+			ScoreValue = ScoreObject.GetComponent<puntaje>().Score;
 
 			// Before the score passes 0.1, startTime follows the clock, so the offset stays at 0.
 			if (isStarting == true && ScoreValue < 0.1)

@@ -102,7 +102,7 @@ public class Scroll8 : MonoBehaviour {
 		{
 			destructorActive = DestructorObject.GetComponent<destructor>().aep;
 			isStarting = Player.GetComponent<ControladorPersonaje>().km;
-			ScoreValue = ScoreObject.GetComponent<puntaje>().axl;
+			ScoreValue = ScoreObject.GetComponent<puntaje>().Score;
 
 			// startTime keeps being reset until the score passes 0.1.
 			if (isStarting == true && ScoreValue < 0.1)

@@ -11,7 +11,7 @@ public class botonjugar01 : MonoBehaviour
 		Camera.main.GetComponent<AudioSource>().Stop();
 		GetComponent<AudioSource>().Play();
 		// Delays the named call until the click clip has finished.
-		Invoke("|||||||||||||||c", GetComponent<AudioSource>().clip.length);
+		Invoke(nameof(LoadGameScene), GetComponent<AudioSource>().clip.length);
 	}
 	private void LoadGameScene()
 	{

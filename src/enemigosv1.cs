@@ -219,7 +219,7 @@ public class enemigosv1 : MonoBehaviour
             enemies[6] = Instantiate(enemyPrefab7, spawnPosition, Quaternion.identity);
             enemies[7] = Instantiate(enemyPrefab8, spawnPosition, Quaternion.identity);
             // Starts the spawn cycle after half a second.
-            Invoke("||||||||||p", 0.5f);
+            Invoke(nameof(spawnEnemy), 0.5f);
         }
 
 
@@ -264,7 +264,7 @@ public class enemigosv1 : MonoBehaviour
         // it back into a kinematic trigger.
         enemyBody.isKinematic = false;
         enemyCollider.isTrigger = false;
-        Invoke("|||||||||l", 0.5f);
+        Invoke(nameof(releaseEnemy), 0.5f);
 
 
 
@@ -285,7 +285,7 @@ public class enemigosv1 : MonoBehaviour
 
             spawnIndex = 0;
         }
-        Invoke("||||||||||p", 1);
+        Invoke(nameof(spawnEnemy), 1);
         spawnRounds = spawnRounds + 1;
 
     }

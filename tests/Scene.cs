@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -88,4 +89,51 @@ public abstract class GameScene : Scene
         made.AddComponent<BoxCollider2D>();
         return made.AddComponent<ControladorPersonaje>();
     }
+}
+
+/// <summary>The run clock and the pieces the pools and placers copy.</summary>
+public abstract class RunScene : GameScene
+{
+    protected observadorplatafromas clock;
+
+    /// <summary>A piece with the colliders and body the placers switch on and off.</summary>
+    protected static GameObject Piece(string name, GameObject parent = null)
+    {
+        GameObject made = Obj(name, null, parent);
+        made.AddComponent<BoxCollider2D>();
+        made.AddComponent<CapsuleCollider2D>();
+        made.AddComponent<Rigidbody2D>().isKinematic = true;
+        made.transform.position = new Vector3(-100, -100, 0);
+        return made;
+    }
+
+    /// <summary>A disabled spawner on its own object, beside the objectpoolc it turns off.</summary>
+    protected static T Spawner<T>(string name) where T : MonoBehaviour
+    {
+        GameObject host = Obj(name);
+        host.AddComponent<objectpoolc>();
+        T made = host.AddComponent<T>();
+        made.enabled = false;
+        return made;
+    }
+
+    protected void BuildClock()
+    {
+        clock = Obj("reloj", "plataformao").AddComponent<observadorplatafromas>();
+        clock.gameObject.AddComponent<BoxCollider2D>().isTrigger = true;
+    }
+
+    /// <summary>Player contacts with the run clock until it shows the count.</summary>
+    protected void CountTo(int count)
+    {
+        while (clock.PlayerContactCount < count) Enter(clock.gameObject, player.gameObject);
+    }
+
+    protected static void Seconds(float seconds)
+    {
+        for (float t = 0; t < seconds - 0.001f; t += 0.05f) Host.Frame(0.05f);
+    }
+
+    protected static int PiecesAt(float x, float y, float z)
+        => UnityEngine.Object.FindObjectsOfType<Transform>().Count(t => t.position == new Vector3(x, y, z));
 }

@@ -82,6 +82,25 @@ public abstract class GameScene : Scene
         levelEnd = Obj("fin", "nivf").AddComponent<nivelnumero>();
     }
 
+    /// <summary>The continue dialog (its root and three buttons) and the ads manager.</summary>
+    protected cora5 BuildDialog()
+    {
+        GameObject root = Obj("dialogo", "game");
+        Obj("continuar", "gamev", root).AddComponent<cora2>();
+        Obj("vidas", "gamecv", root).AddComponent<cora3>();
+        Obj("fin del juego", "gamec", root).AddComponent<cora4>();
+        Obj("anuncios", "ads").AddComponent<adsmanager>();
+        return root.AddComponent<cora5>();
+    }
+
+    /// <summary>The three pools EstadoJuego reads in the zone, tagged cg, tag1 and tag2.</summary>
+    protected static void BuildZonePools()
+    {
+        Obj("pool", "cg").AddComponent<ObjectPool>().enabled = false;
+        Obj("verano2", "tag1").AddComponent<ObjectPoolverano2>().enabled = false;
+        Obj("verano5", "tag2").AddComponent<ObjectPoolverano5>().enabled = false;
+    }
+
     protected static ControladorPersonaje MakePlayer()
     {
         GameObject made = Obj("jugador", "Player");

@@ -6,7 +6,8 @@ public class BossTests : GameScene
     controljefes1 arena;
     controladorjefes fight;
 
-    static GameObject Rig(string name, GameObject parent = null)
+    /// <summary>A moving, animated piece: body, animator and a 0.1 s animation clip.</summary>
+    internal static GameObject Rig(string name, GameObject parent = null)
     {
         GameObject made = Obj(name, null, parent);
         made.AddComponent<Rigidbody2D>();
@@ -93,14 +94,7 @@ public class BossTests : GameScene
 
 public class HazardTests : RunScene
 {
-    static GameObject Rig(string name)
-    {
-        GameObject made = Obj(name);
-        made.AddComponent<Rigidbody2D>();
-        made.AddComponent<Animator>();
-        made.AddComponent<Animation>().clip = new AnimationClip { name = "clip", length = 0.1f };
-        return made;
-    }
+    static GameObject Rig(string name) => BossTests.Rig(name);
 
     [Fact]
     public void J13_the_laser_fires_in_its_count_windows_the_saucer_flies_and_the_mid_boss_leaves_after_five_taps()

@@ -79,15 +79,12 @@ public class LevelTests : GameScene
         ReachLevelEnd();
         Assert.Equal(3, state.LevelNumber);
 
-        NextLevelEnd(2);
-        ReachLevelEnd();
-        Assert.Equal(5, state.LevelNumber);
-        NextLevelEnd(2);
-        ReachLevelEnd();
-        Assert.Equal(7, state.LevelNumber);
-        NextLevelEnd(2);
-        ReachLevelEnd();
-        Assert.Equal(5, state.LevelNumber);
+        foreach (int next in new[] { 5, 7, 5 })
+        {
+            NextLevelEnd(2);
+            ReachLevelEnd();
+            Assert.Equal(next, state.LevelNumber);
+        }
     }
 
     [Fact]

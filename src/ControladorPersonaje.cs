@@ -4,7 +4,8 @@ using UnityEngine;
 /// The player. The first tap starts the run, and each later tap jumps while the player stands on
 /// something (a collision since the last jump). Enemies set lh when they touch the player, and
 /// EstadoJuego takes a life for it and clears it. The player is eliminated (lc false) by the
-/// destructor or by lg, set by the bosses and by the game-over choice.
+/// destructor or by lg, set by the bosses and by the game-over choice. ln is 6 while the player
+/// waits for its first tap, which tells EstadoJuego that a run is starting here.
 /// </summary>
 public class ControladorPersonaje : MonoBehaviour {
 
@@ -16,7 +17,7 @@ public class ControladorPersonaje : MonoBehaviour {
 	public bool kk; //corriendo
 	public int kd;
 	public bool lo;
-	public int ln;
+	public int ln = 6; //6 mientras espera el primer toque
 	public float JumpSpeed = 12;
 
 	bool onGround;
@@ -36,6 +37,7 @@ public class ControladorPersonaje : MonoBehaviour {
 			if (tap) {
 				km = false;
 				kk = true;
+				ln = 0;
 			}
 			return;
 		}

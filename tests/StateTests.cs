@@ -28,6 +28,7 @@ public class StateTests : GameScene
     {
         BuildGame();
         cora5 dialog = BuildDialog();
+        TapScreen();
         Host.Frames(3);
         state.Lives = 3;
         Hit();
@@ -73,6 +74,27 @@ public class StateTests : GameScene
         Assert.False(player.gameObject.activeSelf);
         Assert.Equal(1, Time.timeScale);
         Assert.Equal(2, state.EventCode);
+    }
+
+    [Fact]
+    public void J6_after_a_scene_with_no_track_the_run_still_costs_lives_and_opens_the_dialog()
+    {
+        EstadoJuego kept = Obj("estado", "estado").AddComponent<EstadoJuego>();
+        Host.Frames(3);
+        Assert.Equal(3, kept.StateCode);
+        BuildGame();
+        state = kept;
+        cora5 dialog = BuildDialog();
+        Host.Frames(3);
+        TapScreen();
+        state.Lives = 1;
+        Hit();
+        Assert.Equal(0, state.Lives);
+        Hit();
+        Assert.Equal(1, dialog.jc);
+        Tap(GameObject.FindWithTag("gamev"));
+        Host.Frame();
+        Assert.Equal(3, dialog.jc);
     }
 
     [Fact]

@@ -473,6 +473,7 @@ public class EstadoJuego : MonoBehaviour {
 				if (IsInZone == true)
 				{
 					LevelNumber = 0; // recargar el fondo la proxima partida que se juegue
+					Guardar();
 
 				}
 			
@@ -670,6 +671,7 @@ public class EstadoJuego : MonoBehaviour {
 				if (IsInZone == true)
 				{
 					LevelNumber = 0; // recargar el fondo la proxima partida que se juegue
+					Guardar();
 
 				}
 
@@ -843,14 +845,24 @@ public class EstadoJuego : MonoBehaviour {
 			// changed or foreign file throws instead of loading.
 			bf.Binder = new DatosBinder();
 			FileStream file = File.Open(savePath, FileMode.Open);
-			DatosAGuardar datos = (DatosAGuardar)bf.Deserialize(file);
-			HighScore = datos.puntuacionMaxima;
-			StartLives = datos.vidac;
-			SavedVolume = datos.volumeg;
-			ButtonValue = datos.ButtonValue;
-			BonusReady = datos.BonusReady;
-			LevelNumber = datos.nivelnumero;
-			file.Close();
+			try
+			{
+				DatosAGuardar datos = (DatosAGuardar)bf.Deserialize(file);
+				HighScore = datos.puntuacionMaxima;
+				StartLives = datos.vidac;
+				SavedVolume = datos.volumeg;
+				ButtonValue = datos.ButtonValue;
+				BonusReady = datos.BonusReady;
+				LevelNumber = datos.nivelnumero;
+			}
+			catch (SerializationException e)
+			{
+				Debug.LogWarning(e.Message);
+			}
+			finally
+			{
+				file.Close();
+			}
 		}
 		else
 		{

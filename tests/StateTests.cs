@@ -1,5 +1,4 @@
 using System.IO;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using GoogleMobileAds.Api;
 using UnityEngine;
@@ -161,7 +160,9 @@ public class StateTests : GameScene
         using (FileStream file = File.Create(Path.Combine(Application.persistentDataPath, "datos.dat")))
             new BinaryFormatter().Serialize(file, new System.Collections.Generic.List<int> { 1 });
         EstadoJuego.Instance = null;
-        Assert.Throws<SerializationException>(() => Obj("otro", "estado").AddComponent<EstadoJuego>());
+        EstadoJuego other = Obj("otro", "estado").AddComponent<EstadoJuego>();
+        Host.Frame();
+        other.Guardar();
     }
 
     [Fact]

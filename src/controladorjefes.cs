@@ -425,6 +425,7 @@ public class controladorjefes : MonoBehaviour
                 rb = jungleBoss.GetComponent<Rigidbody2D>();
                 rb.velocity = new Vector2(0, -6);
                 frameCounter = -90000;
+                finalPhase = false;
             }
             // Exactly 50 updates after the exit began: decor, effects and the boss root are turned
             // off.
@@ -674,6 +675,7 @@ public class controladorjefes : MonoBehaviour
                 rb = springBoss.GetComponent<Rigidbody2D>();
                 rb.velocity = new Vector2(0, -6);
                 frameCounter = -90000;
+                finalPhase = false;
             }
             if (frameCounter == -89950)
             {
@@ -927,6 +929,7 @@ public class controladorjefes : MonoBehaviour
                 rb = thirdBoss.GetComponent<Rigidbody2D>();
                 rb.velocity = new Vector2(0, -6);
                 frameCounter = -90000;
+                finalPhase = false;
             }
             if (frameCounter == -89950)
             {
@@ -1184,6 +1187,7 @@ public class controladorjefes : MonoBehaviour
                 rb = fourthBoss.GetComponent<Rigidbody2D>();
                 rb.velocity = new Vector2(0, -6);
                 frameCounter = -90000;
+                finalPhase = false;
             }
             if (frameCounter == -89950)
             {
@@ -1447,6 +1451,7 @@ public class controladorjefes : MonoBehaviour
                 rb = spaceBoss.GetComponent<Rigidbody2D>();
                 rb.velocity = new Vector2(0, -6);
                 frameCounter = -90000;
+                finalPhase = false;
             }
             if (frameCounter == -89950)
             {
@@ -1693,6 +1698,7 @@ public class controladorjefes : MonoBehaviour
                 rb = fifthBoss.GetComponent<Rigidbody2D>();
                 rb.velocity = new Vector2(0, -6);
                 frameCounter = -90000;
+                finalPhase = false;
             }
             if (frameCounter == -89950)
             {
@@ -1960,6 +1966,7 @@ public class controladorjefes : MonoBehaviour
                 rb = sixthBoss.GetComponent<Rigidbody2D>();
                 rb.velocity = new Vector2(0, -6);
                 frameCounter = -90000;
+                finalPhase = false;
             }
             if (frameCounter == -89950)
             {
@@ -2221,6 +2228,7 @@ public class controladorjefes : MonoBehaviour
                 rb = seventhBoss.GetComponent<Rigidbody2D>();
                 rb.velocity = new Vector2(0, -6);
                 frameCounter = -90000;
+                finalPhase = false;
             }
             if (frameCounter == -89950)
             {
@@ -2482,6 +2490,7 @@ public class controladorjefes : MonoBehaviour
                 rb = desertBoss.GetComponent<Rigidbody2D>();
                 rb.velocity = new Vector2(0, -6);
                 frameCounter = -90000;
+                finalPhase = false;
             }
             if (frameCounter == -89950)
             {
@@ -2724,6 +2733,7 @@ public class controladorjefes : MonoBehaviour
                 rb = shipBoss.GetComponent<Rigidbody2D>();
                 rb.velocity = new Vector2(0, -6);
                 frameCounter = -90000;
+                finalPhase = false;
             }
             if (frameCounter == -89950)
             {

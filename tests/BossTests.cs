@@ -72,6 +72,17 @@ public class BossTests : GameScene
         Assert.False(fight.decorA.activeSelf);
         Assert.False(fight.exitEffect.activeSelf);
         Assert.False(player.lg);
+
+        Host.Clear();
+        EstadoJuego.Instance = null;
+        BuildBossFight(0);
+        Enter(arena.gameObject, player.gameObject);
+        Assert.True(RunToFinalPhase());
+        Host.Frames(190);
+        Tap(fight.bossRoot);
+        Host.Frames(52);
+        Assert.False(fight.decorA.activeSelf);
+        Assert.False(fight.exitEffect.activeSelf);
     }
 
     [Fact]

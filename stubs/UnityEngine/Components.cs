@@ -43,9 +43,16 @@ namespace UnityEngine
     public class Animation : Behaviour
     {
         float endTime = -1;
+        string playing;
         public AnimationClip clip { get; set; }
         public bool isPlaying => Time.time < endTime;
-        public bool Play(string animation) { endTime = Time.time + (clip == null ? 0 : clip.length); return true; }
+        /// <summary>A clip that is already playing goes on without rewinding, as in Unity.</summary>
+        public bool Play(string animation)
+        {
+            if (!isPlaying || playing != animation) endTime = Time.time + (clip == null ? 0 : clip.length);
+            playing = animation;
+            return true;
+        }
         public void Stop() => endTime = -1;
     }
 

@@ -175,7 +175,7 @@ public class controln : MonoBehaviour {
 			} else if (layout == 1) {
 				if (SwitchOneState == 1 && SwitchEightState == 1 && SwitchTwoState == 0 && SwitchThreeState == 0 && SwitchFourState == 0 && SwitchFiveState == 0 && SwitchSixState == 0 && SwitchSevenState == 0 && SwitchNineState == 0) {
 					result = 0;
-				} else if (SwitchOneState != 1 || SwitchEightState != 1) {
+				} else {
 					Hazard.SetActive (true);
 					Hazard.transform.position = new Vector3 (x, z - 0.3f, y - 3);
 					hazardTimer = -600;

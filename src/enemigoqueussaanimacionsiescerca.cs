@@ -36,7 +36,9 @@ public class enemigoqueussaanimacionsiescerca : MonoBehaviour {
 		targetX = Target.transform.position.x;
 		selfX = transform.position.x;
 
-		frameCounter ++;
+		if (!canAggro) {
+			frameCounter ++;
+		}
 		// This test has no lower bound, so it fires whenever the player is less than 6 units to
 		// the right of this enemy or anywhere to its left.
 		if (selfX - targetX < 6 && canAggro) { 

@@ -33,7 +33,9 @@ public class enemigoqueussaanimacionsiescerca1 : MonoBehaviour {
 		targetX = Target.transform.position.x;
 		selfX = transform.position.x;
 
-		frameCounter ++;
+		if (!canAggro) {
+			frameCounter ++;
+		}
 		// Reacts when the player is less than 6 units to the right or anywhere to the left.
 		if (selfX - targetX < 6 && canAggro) { 
 			frameCounter = 5000;

@@ -48,7 +48,9 @@ public class enemigoqueussaanimacionsiescerca3 : MonoBehaviour {
 		targetX = Target.transform.position.x;
 		selfX = transform.position.x;
 
-		frameCounter ++;
+		if (!canAggro) {
+			frameCounter ++;
+		}
 		// The trigger range is 10 units here, not 6.
 		if (selfX - targetX < 10 && canAggro) { 
 			frameCounter = 5000;

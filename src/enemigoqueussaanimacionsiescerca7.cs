@@ -19,8 +19,8 @@ public class enemigoqueussaanimacionsiescerca7 : MonoBehaviour {
 		targetX = Target.transform.position.x;
 		selfX = transform.position.x;
 
-		// An exact float equality, so it plays only when the offset lands exactly on 3.
-		if (selfX - targetX == 3 ) { 
+		// Plays once the offset to the target is 3 or less.
+		if (selfX - targetX <= 3 ) { 
 			// Plays the default clip of the Animation component.
 			animation.Play(animation.clip.name);
 		}

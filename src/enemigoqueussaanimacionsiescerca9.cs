@@ -19,8 +19,8 @@ public class enemigoqueussaanimacionsiescerca9 : MonoBehaviour {
 		targetX = Target.transform.position.x;
 		selfX = transform.position.x;
 
-		// An exact float equality, so the clip plays only on frames where the offset is exactly 3.
-		if (selfX - targetX == 3 ) { 
+		// The clip plays once the offset to the target is 3 or less.
+		if (selfX - targetX <= 3 ) { 
 			animation.Play(animation.clip.name);
 		}
 

@@ -7,8 +7,8 @@ using System.Xml.Serialization;
 /// <summary>
 /// This builds a pool of nine clones of one enemy template, picked from LevelNumber. Every 0.5 s it
 /// reads the player's platform contact count, and at listed counts it places the next pooled enemy
-/// at a fixed spot plus 6..8 on x. Half a second after each placement it makes the most recently
-/// placed enemy kinematic and non-blocking again.
+/// at a fixed spot plus 6..8 on x. Half a second after each placement it makes the enemy from
+/// that placement kinematic and non-blocking again.
 /// </summary>
 public class enemigosposiciones : MonoBehaviour
 {
@@ -32,6 +32,11 @@ public class enemigosposiciones : MonoBehaviour
     /// count matches.
     /// </summary>
     private int ncuenta;
+    /// <summary>
+    /// This is the index of the next slot for desactivacion to reset. It follows ncuenta in
+    /// placement order.
+    /// </summary>
+    private int ndesactivar;
     private float XPosey;
     /// <summary>
     /// This is redrawn every tick. Each case is fixed to itemrandom1 or itemrandom2, and both come
@@ -53,7 +58,7 @@ public class enemigosposiciones : MonoBehaviour
     private Vector2 PosiciondeinstanciaActivar = new Vector2(-15f, -25f);
     /// <summary>
     /// kcolicion and krigid are shared across ticks and always point at the last placed enemy's
-    /// components. desactivacion depends on that.
+    /// components. desactivacion fetches its own.
     /// </summary>
     private BoxCollider2D kcolicion;
     private Rigidbody2D krigid;
@@ -217,8 +222,8 @@ public class enemigosposiciones : MonoBehaviour
             // the enemy lands at x = 57 + 6..8, so 63, 64 or 65, with y = 10 and z = 0.3.
             kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
 
-            // Each call schedules its own desactivacion. Several can be pending at once, and each
-            // acts on the fields as they stand when it fires.
+            // Each call schedules its own desactivacion. Several can be pending at once, and they
+            // reset the pooled enemies in placement order.
             Invoke("desactivacion", 0.5f);
             // ncuenta wraps at poolSize, so it stays within 0..8. The tenth placement reuses slot
             // 0 and pulls that enemy away from wherever it was.
@@ -1796,14 +1801,20 @@ public class enemigosposiciones : MonoBehaviour
     void desactivacion()
 
     {
-        // This runs 0.5 s after a placement and acts on whatever krigid and kcolicion hold at that
-        // moment. That is the enemy placed most recently, not necessarily the one whose placement
-        // scheduled this call. Placements also come every 0.5 s, so changing either interval
-        // changes which enemy gets reset.
-        krigid.isKinematic = true;
-        kcolicion.isTrigger = true;
+        // This runs 0.5 s after a placement. Calls fire in the order they were scheduled, so
+        // ndesactivar walks the slots in the same order as ncuenta and reaches the enemy whose
+        // placement scheduled this call.
+        Rigidbody2D rigid = kgrupo[ndesactivar].GetComponent<Rigidbody2D>();
+        BoxCollider2D colicion = kgrupo[ndesactivar].GetComponent<BoxCollider2D>();
+        rigid.isKinematic = true;
+        colicion.isTrigger = true;
         // Vector3.zero converts implicitly to Vector2 for Rigidbody2D.velocity.
-        krigid.velocity = Vector3.zero;
+        rigid.velocity = Vector3.zero;
+        ndesactivar = ndesactivar + 1;
+        if (ndesactivar >= poolSize)
+        {
+            ndesactivar = 0;
+        }
         
     }
 

@@ -28,13 +28,13 @@ public class enemigosposiciones0 : MonoBehaviour {
 	/// The next pool slot to use, always between 0 and cantidadenemigos - 1.
 	/// </summary>
 	int numeroenemigo = 0;
+	int numerocongelar = 0;
 	float escala;
 	float positionx;
 	float positiony;
 	float desplazamiento;
 	/// <summary>
-	/// These hold the last spawned enemy's parts so babosos can reach them, since Invoke passes no
-	/// arguments.
+	/// These hold the parts of the enemy last spawned, and then of the one babosos freezes.
 	/// </summary>
 	BoxCollider2D cubo;
 	Rigidbody2D navecontrol;
@@ -668,11 +668,16 @@ public class enemigosposiciones0 : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Freezes the enemy whose collider and body were last stored in cubo and navecontrol when this
-	/// runs. That is not always the enemy whose spawn scheduled the call: another tick may have
-	/// stored a newer one in the meantime.
+	/// Freezes the oldest spawned enemy not yet frozen. Spawns take pool slots in order, so the
+	/// slots are frozen in that same order.
 	/// </summary>
 	void babosos(){
+		cubo = enemigoactual [numerocongelar].GetComponent<BoxCollider2D>();
+		navecontrol = enemigoactual [numerocongelar].GetComponent<Rigidbody2D>();
+		numerocongelar++;
+		if (numerocongelar >= cantidadenemigos) {
+			numerocongelar = 0;
+		}
 		navecontrol.isKinematic = true;
 		cubo.isTrigger = true;
 		// Clears any fall speed gained during the 0.5 s the body was dynamic, so the enemy stays

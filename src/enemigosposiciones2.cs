@@ -109,6 +109,10 @@ public class enemigosposiciones2 : MonoBehaviour {
 	/// advance i. That copy stays at its parked position until a matching value arrives.
 	/// </summary>
 	void enemigyrandom () { 
+		if (IsInvoking ("corutina")) {
+			CancelInvoke ("corutina");
+			corutina ();
+		}
 		// GetComponent runs on every tick. If the observer object has no such component, this line
 		// throws and the tick ends without spawning.
 		platformState = platformObserver.GetComponent<observadorplatafromas> ().PlayerContactCount;

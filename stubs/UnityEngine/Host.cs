@@ -68,7 +68,7 @@ namespace UnityEngine
             foreach (MonoBehaviour b in Behaviours())
                 foreach (Call call in b.calls.ToArray())
                 {
-                    if (call.due > Time.time || b.destroyed) continue;
+                    if (call.due > Time.time || b.destroyed || !b.calls.Contains(call)) continue;
                     if (call.repeat > 0) call.due += call.repeat; else b.calls.Remove(call);
                     if (!Send(b, call.method)) Console.Error.WriteLine("Trying to Invoke method: " + b.GetType().Name + "." + call.method + " couldn't be called.");
                 }

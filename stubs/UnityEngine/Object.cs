@@ -197,6 +197,8 @@ namespace UnityEngine
 
         public void Invoke(string methodName, float time) => calls.Add(new Host.Call(methodName, Time.time + time, 0));
         public void InvokeRepeating(string methodName, float time, float repeatRate) => calls.Add(new Host.Call(methodName, Time.time + time, repeatRate));
+        public bool IsInvoking(string methodName) => calls.Exists(call => call.method == methodName);
+        public void CancelInvoke(string methodName) => calls.RemoveAll(call => call.method == methodName);
 
         internal override void Reset(GameObject owner)
         {

@@ -202,9 +202,9 @@ public class enemigosv1 : MonoBehaviour
 
 
 
-        // Spawning starts once, when the player x is strictly between 3 and 6000. The spawned flag
-        // keeps the pool from being built twice.
-        if (playerX > 3 && !spawned && playerX < 6000)
+        // Spawning starts once, after the second-frame setup, when the player x is strictly between
+        // 3 and 6000. The spawned flag keeps the pool from being built twice.
+        if (playerX > 3 && !spawned && playerX < 6000 && frameCount >= 2)
         {
             spawned = true;
             enemies = new GameObject[maxEnemies];

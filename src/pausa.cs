@@ -53,7 +53,9 @@ public class pausa : MonoBehaviour {
 		}
 		// timeScale 0 freezes physics and scaled timers, but Update still runs.
 		Time.timeScale = 0.0f;
-		PausePanel.SetActive (true);
+		if (PausePanel != null) {
+			PausePanel.SetActive (true);
+		}
 		if (PoolOne != null) {
 			PoolOne.GetComponent<ObjectPool> ().SpawnDisabled = true;
 		}

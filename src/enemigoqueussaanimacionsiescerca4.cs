@@ -27,7 +27,9 @@ public class enemigoqueussaanimacionsiescerca4 : MonoBehaviour {
 		targetX = Target.transform.position.x;
 		selfX = transform.position.x;
 
-		frameCounter ++;
+		if (!canAggro) {
+			frameCounter ++;
+		}
 		// Never re-arms, because canAggro is not set back to true, so the attack runs once.
 		if (selfX - targetX < 5 && canAggro) { 
 			frameCounter = 5000;

@@ -25,7 +25,9 @@ public class enemigoqueussaanimacionsiescerca5 : MonoBehaviour {
 		targetX = Target.transform.position.x;
 		selfX = transform.position.x;
 
-		frameCounter ++;
+		if (!canAggro) {
+			frameCounter ++;
+		}
 		// The attack runs once, as canAggro is never reset.
 		if (selfX - targetX < 5 && canAggro) { 
 			frameCounter = 5000;

@@ -38,6 +38,14 @@ public class EnemyPlacementTests : RunScene
         CountTo(6);
         Seconds(0.6f);
         Assert.True(Frozen(Dropped("enemyverano3", 101, 111)));
+        foreach (int count in new[] { 77, 79, 89, 91, 117, 119 })
+        {
+            CountTo(count);
+            Seconds(0.5f);
+        }
+        Assert.True(Frozen(Dropped("enemyverano3", 1058, 1068)));
+        Assert.True(Frozen(Dropped("enemyverano1", 1237, 1239)));
+        Assert.True(Frozen(Dropped("enemyverano2", 1799, 1800)));
 
         enemigosv1 cycler = Obj("enemigosv1").AddComponent<enemigosv1>();
         cycler.transform.position = new Vector3(30, 2, 0);
@@ -53,6 +61,12 @@ public class EnemyPlacementTests : RunScene
         spawned.transform.position = Vector3.zero;
         Seconds(1);
         Assert.Single(UnityEngine.Object.FindObjectsOfType<Rigidbody2D>(), b => b.transform.position == new Vector3(30, 2, -0.21f) && b != spawned);
+
+        enemigosv1 late = Obj("enemigosv1").AddComponent<enemigosv1>();
+        late.transform.position = new Vector3(60, 2, 0);
+        late.enemyRoot = group; late.platformObject = clock.gameObject; late.playerObject = player.gameObject;
+        Seconds(0.6f);
+        Assert.Contains(UnityEngine.Object.FindObjectsOfType<Transform>(), t => t.position == new Vector3(60, 2, -0.21f));
     }
 
     [Fact]

@@ -85,6 +85,14 @@ public class LevelTests : GameScene
             ReachLevelEnd();
             Assert.Equal(next, state.LevelNumber);
         }
+
+        player.lc = false;
+        Host.Frames(2);
+        Host.Clear();
+        EstadoJuego.Instance = null;
+        BuildGame();
+        Host.Frame();
+        Assert.Equal(0, state.LevelNumber);
     }
 
     [Fact]

@@ -57,6 +57,13 @@ public class CheckpointTests : GameScene
         gate.Hazard.SetActive(false);
         Host.Frames(30);
         Assert.True(gate.Hazard.activeSelf);
+
+        Host.Clear();
+        BuildGate();
+        Set(gate, "layout", 1);
+        foreach (int index in new[] { 0, 7, 1 }) Tap(flags[index].gameObject);
+        Host.Frames(296);
+        Assert.True(gate.Hazard.activeSelf);
     }
 }
 

@@ -65,6 +65,10 @@ public class PauseSoundTests : GameScene
         pause.Onpausesc();
         Assert.True(pause.SfxSource.isPlaying);
         Assert.Equal(1, Time.timeScale);
+
+        pause.PausePanel = null;
+        pause.Onpauses();
+        Assert.True(pool.SpawnDisabled && pool2.isPaused && pool5.IsStopped && drifter.Stopped);
     }
 
     [Fact]

@@ -56,8 +56,13 @@ public class EnemyTests : GameScene
             projectile.AddComponent<CircleCollider2D>();
             projectile.SetActive(false);
             MonoBehaviour enemy = MakeEnemy(Variants[variant], projectile);
-            Host.Frames(20);
-            Assert.False(enemy.GetComponent<Animator>().GetBool("b0") || projectile.activeSelf || enemy.GetComponent<Animation>().isPlaying);
+            bool early = false;
+            for (int frame = 0; frame < 5020; frame++)
+            {
+                Host.Frame();
+                early |= enemy.GetComponent<Animator>().GetBool("b0");
+            }
+            Assert.False(early || projectile.activeSelf || enemy.GetComponent<Animation>().isPlaying);
             player.transform.position = new Vector3(7, 0, 0);
             bool posed = false, played = false;
             for (int frame = 0; frame < 12; frame++)

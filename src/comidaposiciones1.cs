@@ -56,7 +56,7 @@ public class comidaposiciones1 : MonoBehaviour
     /// </summary>
     private Vector2 poscioninicialpadre = new Vector2(-15, -25);//posiscion inicial de los objetos padre
     /// <summary>
-    /// Holds the collider of the most recently placed item. reeeeees reads it 0.3 s after
+    /// Holds the collider of the most recently placed item. congelar reads it 0.3 s after
     /// placement, so it must not be reassigned in between.
     /// </summary>
     private CapsuleCollider2D col2D;
@@ -149,12 +149,12 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 3: x is 57 plus aux, 56 to 60, dropped from y 10.
             yasignadopadre = 10f;
             xasignadopadre = 57f;
-            // These are cached in fields because reeeeees reads them 0.3 s later. FoodPrefab must
+            // These are cached in fields because congelar reads them 0.3 s later. FoodPrefab must
             // carry a CapsuleCollider2D and a Rigidbody2D; otherwise GetComponent returns null and
             // the next lines throw.
             col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
             rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
-            // Undoes what reeeeees set the last time this item was used, so the item falls under
+            // Undoes what congelar set the last time this item was used, so the item falls under
             // gravity and lands on colliders instead of passing through them. Its velocity was
             // zeroed at that freeze, so a reused item starts its fall from rest.
             rb.isKinematic = false;
@@ -163,13 +163,13 @@ public class comidaposiciones1 : MonoBehaviour
             // appears at (59, 10, 0). Moving the transform pulls the item away from where it was
             // left, so an item placed nine placements earlier disappears from its old spot.
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            // reeeeees acts on the rb and col2D fields, not on this item directly, so it freezes
+            // congelar acts on the rb and col2D fields, not on this item directly, so it freezes
             // whichever item was set up most recently. The 0.3 s delay is shorter than the 0.5 s
             // repeat set in Start, so no other placement can overwrite those fields before it
             // fires. If the delay reaches 0.5 s or more, or the repeat drops below 0.3 s, an
             // earlier item is left falling and only the newest one is frozen. The method name is a
-            // string, so renaming reeeeees stops the freeze without any compile error.
-            Invoke("reeeeees", 0.3f);
+            // string, so renaming congelar stops the freeze without any compile error.
+            Invoke("congelar", 0.3f);
 
 
             // Advancing the index after placing means the next placement uses the next item. A
@@ -193,7 +193,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -214,7 +214,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -235,7 +235,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -256,7 +256,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -277,7 +277,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -298,7 +298,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -319,7 +319,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -340,7 +340,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -361,7 +361,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -382,7 +382,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -403,7 +403,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -424,7 +424,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -445,7 +445,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -466,7 +466,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -487,7 +487,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -509,7 +509,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -530,7 +530,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -551,7 +551,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -572,7 +572,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -593,7 +593,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -614,7 +614,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -635,7 +635,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -656,7 +656,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -677,7 +677,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -698,7 +698,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -719,7 +719,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -740,7 +740,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -761,7 +761,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -782,7 +782,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -804,7 +804,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -825,7 +825,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -846,7 +846,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -867,7 +867,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -888,7 +888,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -909,7 +909,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -930,7 +930,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -951,7 +951,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -972,7 +972,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -993,7 +993,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1014,7 +1014,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1035,7 +1035,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1056,7 +1056,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1077,7 +1077,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1098,7 +1098,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1119,7 +1119,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1140,7 +1140,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1161,7 +1161,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1182,7 +1182,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1203,7 +1203,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1224,7 +1224,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1245,7 +1245,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1266,7 +1266,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1287,7 +1287,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1308,7 +1308,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1329,7 +1329,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1350,7 +1350,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1371,7 +1371,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1392,7 +1392,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1413,7 +1413,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1442,7 +1442,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1463,7 +1463,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1484,7 +1484,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1505,7 +1505,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1526,7 +1526,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1547,7 +1547,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1568,7 +1568,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1589,7 +1589,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1610,7 +1610,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1631,7 +1631,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1652,7 +1652,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1673,7 +1673,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1694,7 +1694,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1715,7 +1715,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1736,7 +1736,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1757,7 +1757,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1778,7 +1778,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1799,7 +1799,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1822,7 +1822,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1843,7 +1843,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1864,7 +1864,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1885,7 +1885,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1906,7 +1906,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1927,7 +1927,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1948,7 +1948,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1969,7 +1969,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -1990,7 +1990,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2011,7 +2011,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2032,7 +2032,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2053,7 +2053,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
 
@@ -2075,7 +2075,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2096,7 +2096,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2117,7 +2117,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2138,7 +2138,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2159,7 +2159,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2180,7 +2180,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2201,7 +2201,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2222,7 +2222,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2243,7 +2243,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2264,7 +2264,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2285,7 +2285,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2306,7 +2306,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2327,7 +2327,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2348,7 +2348,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2369,7 +2369,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2390,7 +2390,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2411,7 +2411,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2432,7 +2432,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2453,7 +2453,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2474,7 +2474,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2495,7 +2495,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2516,7 +2516,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2537,7 +2537,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2558,7 +2558,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2579,7 +2579,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2599,7 +2599,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2619,7 +2619,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2639,7 +2639,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2659,7 +2659,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2679,7 +2679,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2699,7 +2699,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2719,7 +2719,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2739,7 +2739,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2759,7 +2759,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2780,7 +2780,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2801,7 +2801,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2824,7 +2824,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2845,7 +2845,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2875,7 +2875,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2896,7 +2896,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2917,7 +2917,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2938,7 +2938,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2959,7 +2959,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -2980,7 +2980,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3001,7 +3001,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3022,7 +3022,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3043,7 +3043,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3064,7 +3064,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3085,7 +3085,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3106,7 +3106,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3127,7 +3127,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3148,7 +3148,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3169,7 +3169,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3190,7 +3190,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3211,7 +3211,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3232,7 +3232,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3253,7 +3253,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3274,7 +3274,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3295,7 +3295,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3316,7 +3316,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3337,7 +3337,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3358,7 +3358,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3379,7 +3379,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3400,7 +3400,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3420,7 +3420,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3441,7 +3441,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3462,7 +3462,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3483,7 +3483,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3504,7 +3504,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3525,7 +3525,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3546,7 +3546,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3567,7 +3567,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3587,7 +3587,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3607,7 +3607,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3628,7 +3628,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3649,7 +3649,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3670,7 +3670,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3691,7 +3691,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3712,7 +3712,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3733,7 +3733,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3754,7 +3754,7 @@ public class comidaposiciones1 : MonoBehaviour
             rb.isKinematic = false;
             col2D.isTrigger = false;
             por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
-            Invoke("reeeeees", 0.3f);
+            Invoke("congelar", 0.3f);
 
 
             lugardeaparicionpadre = lugardeaparicionpadre + 1;
@@ -3776,7 +3776,7 @@ public class comidaposiciones1 : MonoBehaviour
     /// Trigger means other colliders pass through it and receive trigger messages instead of a
     /// physical collision.
     /// </summary>
-    private void reeeeees()
+    private void congelar()
     {
 
         rb.isKinematic = true;

@@ -34,7 +34,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 	float positiony;
 	float desplazamiento;
 	/// <summary>
-	/// These hold the parts of the enemy last spawned, and then of the one babosos freezes.
+	/// These hold the parts of the enemy last spawned, and then of the one congelar freezes.
 	/// </summary>
 	BoxCollider2D cubo;
 	Rigidbody2D navecontrol;
@@ -128,7 +128,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 
 
 		// Each checkpoint block does the same thing: it makes the enemy solid and dynamic, places
-		// it at a fixed x plus 1 or 2, at y 10 and z principioquetalnave, schedules babosos 0.5 s
+		// it at a fixed x plus 1 or 2, at y 10 and z principioquetalnave, schedules congelar 0.5 s
 		// later, and advances the pool index. The codes are compared against exact values, so a
 		// count that jumps past a code never spawns there. At most one block matches per tick,
 		// because every code is distinct.
@@ -138,15 +138,15 @@ public class enemigosposiciones0 : MonoBehaviour {
 			positionx = 57f;
 			cubo = enemigoactual [numeroenemigo].GetComponent<BoxCollider2D>();
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
-			// Physics must be switched on before the move. The freeze in babosos later puts it
+			// Physics must be switched on before the move. The freeze in congelar later puts it
 			// back to kinematic with a trigger collider.
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			// String-based Invoke resolves babosos by name, so renaming that method silently stops
+			// String-based Invoke resolves congelar by name, so renaming that method silently stops
 			// the freeze.
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			// Wraps after the last of the cantidadenemigos slots, so the tenth spawn reuses slot 0
 			// and pulls that enemy from wherever it was.
@@ -166,7 +166,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -182,7 +182,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -199,7 +199,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -215,7 +215,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -232,7 +232,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -248,7 +248,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -264,7 +264,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -281,7 +281,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -298,7 +298,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -314,7 +314,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -330,7 +330,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -346,7 +346,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -362,7 +362,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -378,7 +378,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -394,7 +394,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -413,7 +413,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -429,7 +429,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -445,7 +445,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -461,7 +461,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -477,7 +477,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -493,7 +493,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -509,7 +509,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -525,7 +525,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -540,7 +540,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -555,7 +555,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -570,7 +570,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -585,7 +585,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -600,7 +600,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -615,7 +615,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -630,7 +630,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -645,7 +645,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -660,7 +660,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			cubo.isTrigger = false;
 			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
 
-			Invoke("babosos", 0.5f);
+			Invoke("congelar", 0.5f);
 			numeroenemigo++;
 			if (numeroenemigo >= cantidadenemigos) {
 				numeroenemigo = 0;
@@ -671,7 +671,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 	/// Freezes the oldest spawned enemy not yet frozen. Spawns take pool slots in order, so the
 	/// slots are frozen in that same order.
 	/// </summary>
-	void babosos(){
+	void congelar(){
 		cubo = enemigoactual [numerocongelar].GetComponent<BoxCollider2D>();
 		navecontrol = enemigoactual [numerocongelar].GetComponent<Rigidbody2D>();
 		numerocongelar++;

@@ -30,8 +30,8 @@ public class enemigosposiciones2 : MonoBehaviour {
 	float alteray;
 	float minimo;
 	/// <summary>
-	/// bx2 and rb2 hold the components of the most recently spawned enemy. corutina reads them, so
-	/// a spawn that overwrites them changes which enemy corutina freezes.
+	/// bx2 and rb2 hold the components of the most recently spawned enemy. congelar reads them, so
+	/// a spawn tick first runs any congelar still pending before it overwrites them.
 	/// </summary>
 	BoxCollider2D bx2;
 	Rigidbody2D rb2;
@@ -109,9 +109,9 @@ public class enemigosposiciones2 : MonoBehaviour {
 	/// advance i. That copy stays at its parked position until a matching value arrives.
 	/// </summary>
 	void enemigyrandom () { 
-		if (IsInvoking ("corutina")) {
-			CancelInvoke ("corutina");
-			corutina ();
+		if (IsInvoking ("congelar")) {
+			CancelInvoke ("congelar");
+			congelar ();
 		}
 		// GetComponent runs on every tick. If the observer object has no such component, this line
 		// throws and the tick ends without spawning.
@@ -131,15 +131,15 @@ public class enemigosposiciones2 : MonoBehaviour {
 			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
 			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
 			// Physics is switched on before the move so the enemy falls from height alteray.
-			// corutina switches it off again 0.5 s later.
+			// congelar switches it off again 0.5 s later.
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			// Worked example: at platformState 5 with vueltas 14, the enemy lands at (106, 10,
 			// 0.3). Across all draws, x ranges from 101 to 111.
 			amiguitos[i].transform.position = new Vector3(minimo+ vueltas,alteray,z);
-			// corutina reads the shared rb2 and bx2 fields when it runs, not when it is scheduled.
+			// congelar reads the shared rb2 and bx2 fields when it runs, not when it is scheduled.
 			// It therefore acts on whichever enemy those fields refer to at that moment.
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			// Ring index over the pool. After slot 8 it wraps to 0, so each copy is reused every
 			// ninth spawn, roughly every 4.5 s.
 			i = i + 1;
@@ -156,7 +156,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			// This is the only branch with a low drop height of 1.2 instead of 10. With vueltas 9
 			// to 19, x ranges from 1013 to 1023.
 			amiguitos[i].transform.position = new Vector3(minimo+ vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -171,7 +171,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			// This branch uses ejex rather than vueltas. Both are drawn from the same 9 to 19
 			// range, so the spread of positions is the same.
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -184,7 +184,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo+ vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -197,7 +197,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -210,7 +210,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -223,7 +223,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -237,7 +237,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -250,7 +250,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -263,7 +263,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -276,7 +276,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -289,7 +289,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -302,7 +302,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -318,7 +318,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -331,7 +331,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -344,7 +344,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -357,7 +357,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -370,7 +370,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -383,7 +383,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -396,7 +396,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -409,7 +409,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -422,7 +422,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -438,7 +438,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -451,7 +451,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -464,7 +464,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -477,7 +477,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -490,7 +490,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -503,7 +503,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -516,7 +516,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -529,7 +529,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -542,7 +542,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -555,7 +555,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -568,7 +568,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -581,7 +581,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -594,7 +594,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -607,7 +607,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -620,7 +620,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -633,7 +633,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -646,7 +646,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -661,7 +661,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -674,7 +674,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -687,7 +687,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -700,7 +700,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -713,7 +713,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -726,7 +726,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -739,7 +739,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -752,7 +752,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -765,7 +765,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -778,7 +778,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -791,7 +791,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -804,7 +804,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -817,7 +817,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -830,7 +830,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -843,7 +843,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -856,7 +856,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -869,7 +869,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -882,7 +882,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -895,7 +895,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -908,7 +908,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -921,7 +921,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
-			Invoke ("corutina", 0.5F);
+			Invoke ("congelar", 0.5F);
 			i = i + 1;
 			if (i >= tiempo) {
 				i = 0;
@@ -934,7 +934,7 @@ public class enemigosposiciones2 : MonoBehaviour {
 	/// and solid collisions, and zeroing the velocity stops any fall still in progress. A Vector3
 	/// is converted to Vector2 here, and its z is dropped.
 	/// </summary>
-	void corutina () {
+	void congelar () {
 		rb2.isKinematic = true;
 		bx2.isTrigger = true;
 		rb2.velocity = Vector3.zero;

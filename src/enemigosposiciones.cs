@@ -37,7 +37,7 @@ public class enemigosposiciones : MonoBehaviour
     /// placement order.
     /// </summary>
     private int ndesactivar;
-    private float XPosey;
+    private float posicionx;
     /// <summary>
     /// This is redrawn every tick. Each case is fixed to itemrandom1 or itemrandom2, and both come
     /// from the same 6..8 range, so which one a case uses does not change the spread.
@@ -207,8 +207,8 @@ public class enemigosposiciones : MonoBehaviour
         if (platformType == 3)
         {
             
-            float XPose = 10;
-            XPosey = 57;
+            float posiciony = 10;
+            posicionx = 57;
             // GetComponent runs on every placement. If a clone lacks either component, the result
             // is null and the next line throws.
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
@@ -218,9 +218,9 @@ public class enemigosposiciones : MonoBehaviour
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            // XPosey gives the x coordinate and XPose gives the y coordinate. For platformType 3
-            // the enemy lands at x = 57 + 6..8, so 63, 64 or 65, with y = 10 and z = 0.3.
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            // For platformType 3 the enemy lands at x = 57 + 6..8, so 63, 64 or 65, with y = 10 and
+            // z = 0.3.
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             // Each call schedules its own desactivacion. Several can be pending at once, and they
             // reset the pooled enemies in placement order.
@@ -239,14 +239,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 5)
         {
             
-            float XPose = 10;
-            XPosey = 92;
+            float posiciony = 10;
+            posicionx = 92;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -259,14 +259,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 7)
         {
             
-            float XPose = 10;
-            XPosey = 122;
+            float posiciony = 10;
+            posicionx = 122;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -279,14 +279,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 8)
         {
             
-            float XPose = 10;
-            XPosey = 137;
+            float posiciony = 10;
+            posicionx = 137;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -299,14 +299,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 10)
         {
 
-            float XPose = 10;
-            XPosey = 167;
+            float posiciony = 10;
+            posicionx = 167;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -319,14 +319,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 11)
         {
             
-            float XPose = 10;
-            XPosey = 182;
+            float posiciony = 10;
+            posicionx = 182;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -339,14 +339,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 12)
         {
             
-            float XPose = 10;
-            XPosey = 197;
+            float posiciony = 10;
+            posicionx = 197;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -359,14 +359,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 14)
         {
             
-            float XPose = 10;
-            XPosey = 227;
+            float posiciony = 10;
+            posicionx = 227;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -379,14 +379,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 16)
         {
             
-            float XPose = 10;
-            XPosey = 257;
+            float posiciony = 10;
+            posicionx = 257;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -399,14 +399,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 18)
         {
             
-            float XPose = 10;
-            XPosey = 303;
+            float posiciony = 10;
+            posicionx = 303;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
             
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -419,14 +419,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 20)
         {
             
-            float XPose = 10;
-            XPosey = 343;
+            float posiciony = 10;
+            posicionx = 343;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -439,14 +439,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 22)
         {
             
-            float XPose = 10;
-            XPosey = 383;
+            float posiciony = 10;
+            posicionx = 383;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -459,14 +459,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 23)
         {
             
-            float XPose = 10;
-            XPosey = 403;
+            float posiciony = 10;
+            posicionx = 403;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -479,14 +479,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 25)
         {
             
-            float XPose = 10;
-            XPosey = 443;
+            float posiciony = 10;
+            posicionx = 443;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -499,15 +499,15 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 27)
         {
             
-            float XPose = 10;
-            XPosey = 486;
+            float posiciony = 10;
+            posicionx = 486;
 
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -520,15 +520,15 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 29)
         {
             
-            float XPose = 10;
-            XPosey = 530;
+            float posiciony = 10;
+            posicionx = 530;
 
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -542,14 +542,14 @@ public class enemigosposiciones : MonoBehaviour
         {
             
             // This is the only branch with a different y, 45.5 instead of 10.
-            float XPose = 45.5f;
-            XPosey = 588;
+            float posiciony = 45.5f;
+            posicionx = 588;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false ;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -562,14 +562,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 34)
         {
             
-            float XPose = 10;
-            XPosey = 608;
+            float posiciony = 10;
+            posicionx = 608;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -582,14 +582,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 36)
         {
            
-            float XPose = 10;
-            XPosey = 628;
+            float posiciony = 10;
+            posicionx = 628;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -602,14 +602,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 38)
         {
             
-            float XPose = 10;
-            XPosey = 648;
+            float posiciony = 10;
+            posicionx = 648;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -622,14 +622,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 40)
         {
             
-            float XPose = 10;
-            XPosey = 670;
+            float posiciony = 10;
+            posicionx = 670;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -642,13 +642,13 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 41)
         {
             
-            float XPose = 10;
-            XPosey = 680;
+            float posiciony = 10;
+            posicionx = 680;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -661,14 +661,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 43)
         {
             
-            float XPose = 10;
-            XPosey = 701;
+            float posiciony = 10;
+            posicionx = 701;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -681,14 +681,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 44)
         {
             
-            float XPose = 10;
-            XPosey = 713;
+            float posiciony = 10;
+            posicionx = 713;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -701,14 +701,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 46)
         {
             
-            float XPose = 10;
-            XPosey = 735;
+            float posiciony = 10;
+            posicionx = 735;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
             
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -721,14 +721,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 47)
         {
             
-            float XPose = 10;
-            XPosey = 748;
+            float posiciony = 10;
+            posicionx = 748;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
             
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -741,14 +741,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 49)
         {
             
-            float XPose = 10;
-            XPosey = 773;
+            float posiciony = 10;
+            posicionx = 773;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -761,14 +761,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 51)
         {
            
-            float XPose = 10;
-            XPosey = 806;
+            float posiciony = 10;
+            posicionx = 806;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -781,14 +781,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 53)
         {
             
-            float XPose = 10;
-            XPosey = 837;
+            float posiciony = 10;
+            posicionx = 837;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -801,14 +801,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 55)
         {
             
-            float XPose = 10;
-            XPosey = 867;
+            float posiciony = 10;
+            posicionx = 867;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -823,14 +823,14 @@ public class enemigosposiciones : MonoBehaviour
            
             // The listed counts jump here from 55 to 89. Counts between listed values, and any
             // above 299, place nothing; they only re-activate the current slot.
-            float XPose = 10;
-            XPosey = 1231;
+            float posiciony = 10;
+            posicionx = 1231;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -843,14 +843,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 91)
         {
            
-            float XPose = 10;
-            XPosey = 1267;
+            float posiciony = 10;
+            posicionx = 1267;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -863,14 +863,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 93)
         {
             
-            float XPose = 10;
-            XPosey = 1300;
+            float posiciony = 10;
+            posicionx = 1300;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -883,14 +883,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 95)
         {
             
-            float XPose = 10;
-            XPosey = 1330;
+            float posiciony = 10;
+            posicionx = 1330;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -903,14 +903,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 97)
         {
            
-            float XPose = 10;
-            XPosey = 1360;
+            float posiciony = 10;
+            posicionx = 1360;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -923,14 +923,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 99)
         {
             
-            float XPose = 10;
-            XPosey = 1390;
+            float posiciony = 10;
+            posicionx = 1390;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -943,15 +943,15 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 133)
         {
            
-            float XPose = 10;
+            float posiciony = 10;
             // The listed counts jump here from 99 to 133.
-            XPosey = 1978;
+            posicionx = 1978;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -964,14 +964,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 135)
         {
             
-            float XPose = 10;
-            XPosey = 2010;
+            float posiciony = 10;
+            posicionx = 2010;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -984,14 +984,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 137)
         {
            
-            float XPose = 10;
-            XPosey = 2040;
+            float posiciony = 10;
+            posicionx = 2040;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1004,14 +1004,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 139)
         {
             
-            float XPose = 10;
-            XPosey = 2070;
+            float posiciony = 10;
+            posicionx = 2070;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1024,14 +1024,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 141)
         {
             
-            float XPose = 10;
-            XPosey = 2100;
+            float posiciony = 10;
+            posicionx = 2100;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1044,14 +1044,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 143)
         {
             
-            float XPose = 10;
-            XPosey = 2130;
+            float posiciony = 10;
+            posicionx = 2130;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1064,14 +1064,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 145)
         {
            
-            float XPose = 10;
-            XPosey = 2160;
+            float posiciony = 10;
+            posicionx = 2160;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1084,15 +1084,15 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 147)
         {
            
-            float XPose = 10;
-            XPosey = 2190;
+            float posiciony = 10;
+            posicionx = 2190;
             
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1105,8 +1105,8 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 149)
         {
            
-            float XPose = 10;
-            XPosey = 2220;
+            float posiciony = 10;
+            posicionx = 2220;
             
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
@@ -1114,7 +1114,7 @@ public class enemigosposiciones : MonoBehaviour
             kcolicion.isTrigger = false;
             // The position is set only after the body is switched to dynamic, matching every other
             // branch.
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1127,15 +1127,15 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 184)
         {
             
-            float XPose = 10;
+            float posiciony = 10;
             // The listed counts jump here from 149 to 184.
-            XPosey = 2804;
+            posicionx = 2804;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1148,14 +1148,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 186)
         {
             
-            float XPose = 10;
-            XPosey = 2840;
+            float posiciony = 10;
+            posicionx = 2840;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1168,14 +1168,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 188)
         {
             
-            float XPose = 10;
-            XPosey = 2875;
+            float posiciony = 10;
+            posicionx = 2875;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1188,14 +1188,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 190)
         {
            
-            float XPose = 10;
-            XPosey = 2905;
+            float posiciony = 10;
+            posicionx = 2905;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1208,14 +1208,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 192)
         {
             
-            float XPose = 10;
-            XPosey = 2935;
+            float posiciony = 10;
+            posicionx = 2935;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1228,14 +1228,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 194)
         {
             
-            float XPose = 10;
-            XPosey = 2965;
+            float posiciony = 10;
+            posicionx = 2965;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
 
@@ -1249,14 +1249,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 196)
         {
             
-            float XPose = 10;
-            XPosey = 2995;
+            float posiciony = 10;
+            posicionx = 2995;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1269,15 +1269,15 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 198)
         {
             
-            float XPose = 10;
-            XPosey = 3025;
+            float posiciony = 10;
+            posicionx = 3025;
 
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1290,14 +1290,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 200)
         {
             
-            float XPose = 10;
-            XPosey = 3055;
+            float posiciony = 10;
+            posicionx = 3055;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1310,14 +1310,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 202)
         {
            
-            float XPose = 10;
-            XPosey = 3085;
+            float posiciony = 10;
+            posicionx = 3085;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1330,14 +1330,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 204)
         {
            
-            float XPose = 10;
-            XPosey = 3115;
+            float posiciony = 10;
+            posicionx = 3115;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1350,14 +1350,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 206)
         {
            
-            float XPose = 10;
-            XPosey = 3145;
+            float posiciony = 10;
+            posicionx = 3145;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1370,14 +1370,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 208)
         {
             
-            float XPose = 10;
-            XPosey = 3175;
+            float posiciony = 10;
+            posicionx = 3175;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1390,14 +1390,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 210)
         {
             
-            float XPose = 10;
-            XPosey = 3205;
+            float posiciony = 10;
+            posicionx = 3205;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1410,14 +1410,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 212)
         {
            
-            float XPose = 10;
-            XPosey = 3235;
+            float posiciony = 10;
+            posicionx = 3235;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1430,14 +1430,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 214)
         {
             
-            float XPose = 10;
-            XPosey = 3265;
+            float posiciony = 10;
+            posicionx = 3265;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1450,14 +1450,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 215)
         {
             
-            float XPose = 10;
-            XPosey = 3280;
+            float posiciony = 10;
+            posicionx = 3280;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1471,15 +1471,15 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 267)
         {
           
-            float XPose = 10;
+            float posiciony = 10;
             // The listed counts jump here from 215 to 267.
-            XPosey = 4230;
+            posicionx = 4230;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1492,14 +1492,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 269)
         {
             
-            float XPose = 10;
-            XPosey = 4265;
+            float posiciony = 10;
+            posicionx = 4265;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1512,14 +1512,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 277)
         {
             
-            float XPose = 10;
-            XPosey = 4385;
+            float posiciony = 10;
+            posicionx = 4385;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1532,14 +1532,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 279)
         {
             
-            float XPose = 10;
-            XPosey = 4415;
+            float posiciony = 10;
+            posicionx = 4415;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1552,14 +1552,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 280)
         {
             
-            float XPose = 10;
-            XPosey = 4430;
+            float posiciony = 10;
+            posicionx = 4430;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1572,14 +1572,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 282)
         {
           
-            float XPose = 10;
-            XPosey = 4460;
+            float posiciony = 10;
+            posicionx = 4460;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1592,14 +1592,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 283)
         {
           
-            float XPose = 10;
-            XPosey = 4475;
+            float posiciony = 10;
+            posicionx = 4475;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1612,14 +1612,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 285)
         {
             
-            float XPose = 10;
-            XPosey = 4505;
+            float posiciony = 10;
+            posicionx = 4505;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1632,14 +1632,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 286)
         {
            
-            float XPose = 10;
-            XPosey = 4520;
+            float posiciony = 10;
+            posicionx = 4520;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1652,14 +1652,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 288)
         {
             
-            float XPose = 10;
-            XPosey = 4550;
+            float posiciony = 10;
+            posicionx = 4550;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1672,14 +1672,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 289)
         {
            
-            float XPose = 10;
-            XPosey = 4565;
+            float posiciony = 10;
+            posicionx = 4565;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1692,14 +1692,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 291)
         {
            
-            float XPose = 10;
-            XPosey = 4595;
+            float posiciony = 10;
+            posicionx = 4595;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1712,14 +1712,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 293)
         {
            
-            float XPose = 10;
-            XPosey = 4625;
+            float posiciony = 10;
+            posicionx = 4625;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1732,14 +1732,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 295)
         {
             
-            float XPose = 10;
-            XPosey = 4655;
+            float posiciony = 10;
+            posicionx = 4655;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1752,14 +1752,14 @@ public class enemigosposiciones : MonoBehaviour
         else if (platformType == 297)
         {
            
-            float XPose = 10;
-            XPosey = 4685;
+            float posiciony = 10;
+            posicionx = 4685;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom1, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom1, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;
@@ -1773,14 +1773,14 @@ public class enemigosposiciones : MonoBehaviour
         {
            
 
-            float XPose = 10;
-            XPosey = 4715;
+            float posiciony = 10;
+            posicionx = 4715;
             kcolicion = kgrupo[ncuenta].GetComponent<BoxCollider2D>();
             krigid = kgrupo[ncuenta].GetComponent<Rigidbody2D>();
             krigid.isKinematic = false;
             kcolicion.isTrigger = false;
 
-            kgrupo[ncuenta].transform.position = new Vector3(XPosey + itemrandom2, XPose, yy);
+            kgrupo[ncuenta].transform.position = new Vector3(posicionx + itemrandom2, posiciony, yy);
 
             Invoke("desactivacion", 0.5f);
             ncuenta = ncuenta + 1;

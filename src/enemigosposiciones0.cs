@@ -29,7 +29,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 	/// </summary>
 	int numeroenemigo = 0;
 	int numerocongelar = 0;
-	float escala;
+	float desplazamientox;
 	float positionx;
 	float positiony;
 	float desplazamiento;
@@ -45,9 +45,9 @@ public class enemigosposiciones0 : MonoBehaviour {
 	/// <summary>
 	/// Used as the z of every spawned enemy.
 	/// </summary>
-	float principioquetalnave = 0.3f;
+	float profundidad = 0.3f;
 	public bool spawnEnabled = true;
-	int contarmapas;
+	int numeromapa;
 
 
 	/// <summary>
@@ -57,39 +57,39 @@ public class enemigosposiciones0 : MonoBehaviour {
 
 		// The level number picks the enemy theme. Any value outside 0 to 9 keeps the enemyverano1
 		// default set on the next line.
-		contarmapas = gameStateObject.GetComponent<EstadoJuego> ().LevelNumber;
+		numeromapa = gameStateObject.GetComponent<EstadoJuego> ().LevelNumber;
 
 
 		// transform.Find returns null when no child has that name, and reading .gameObject on it
 		// then throws. Each name below must match a direct child of spawnRoot.
 		enemigoreferencia = spawnRoot.transform.Find ("enemyverano1").gameObject;
-		if (contarmapas == 0) {
+		if (numeromapa == 0) {
 			enemigoreferencia = spawnRoot.transform.Find ("enemyverano2").gameObject;
-		} else if (contarmapas == 1) {
+		} else if (numeromapa == 1) {
 			enemigoreferencia = spawnRoot.transform.Find ("enemybosque2").gameObject;
-		} else if (contarmapas == 2) {
+		} else if (numeromapa == 2) {
 			enemigoreferencia = spawnRoot.transform.Find ("enemyficcion2").gameObject;
-		} else if (contarmapas == 3) {
+		} else if (numeromapa == 3) {
 			// Only desierto0 can be chosen here, because otrodesiertonum is fixed at 0 just above.
-			// The escala value drawn on the next line is replaced on every respawn tick.
+			// The desplazamientox value drawn on the next line is replaced on every respawn tick.
 			int otrodesiertonum = 0;
-			escala = Random.Range(0,2);
+			desplazamientox = Random.Range(0,2);
 			if (otrodesiertonum == 0) {
 				enemigoreferencia = spawnRoot.transform.Find ("desierto0").gameObject;
 			} else if (otrodesiertonum == 1) {
 				enemigoreferencia = spawnRoot.transform.Find ("desierto1").gameObject;
 			}
-		} else if (contarmapas == 4) {
+		} else if (numeromapa == 4) {
 			enemigoreferencia = spawnRoot.transform.Find ("enemyinvierno2").gameObject;
-		} else if (contarmapas == 5) {
+		} else if (numeromapa == 5) {
 			enemigoreferencia = spawnRoot.transform.Find ("enemyespacio2").gameObject;
-		} else if (contarmapas == 6) {
+		} else if (numeromapa == 6) {
 			enemigoreferencia = spawnRoot.transform.Find ("enemylava2").gameObject;
-		} else if (contarmapas == 7) {
+		} else if (numeromapa == 7) {
 			enemigoreferencia = spawnRoot.transform.Find ("enemyyard2").gameObject;
-		} else if (contarmapas == 8) {
+		} else if (numeromapa == 8) {
 			enemigoreferencia = spawnRoot.transform.Find ("enemynoche2").gameObject;
-		} else if (contarmapas == 9) {
+		} else if (numeromapa == 9) {
 			enemigoreferencia = spawnRoot.transform.Find ("ciudadenemy2").gameObject;
 		}
 
@@ -116,9 +116,9 @@ public class enemigosposiciones0 : MonoBehaviour {
 		// checkpoint value, each 0.5 s tick places another enemy there, taking the next pool slot
 		// each time.
 		platformCode = platformObserver.GetComponent<observadorplatafromas> ().PlayerContactCount;
-		// The int overload of Random.Range excludes its upper bound, so escala and desplazamiento
+		// The int overload of Random.Range excludes its upper bound, so desplazamientox and desplazamiento
 		// are each 1 or 2. For example, at checkpoint 117 the enemy lands at x 1799 or 1800.
-		escala = Random.Range (1, 3); 
+		desplazamientox = Random.Range (1, 3); 
 		desplazamiento = Random.Range (1, 3); 
 		// This runs on every tick, even when no checkpoint below matches, so the current slot is
 		// switched on while it still sits at poolingPosition. The index only advances when a
@@ -128,7 +128,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 
 
 		// Each checkpoint block does the same thing: it makes the enemy solid and dynamic, places
-		// it at a fixed x plus 1 or 2, at y 10 and z principioquetalnave, schedules congelar 0.5 s
+		// it at a fixed x plus 1 or 2, at y 10 and z profundidad, schedules congelar 0.5 s
 		// later, and advances the pool index. The codes are compared against exact values, so a
 		// count that jumps past a code never spawns there. At most one block matches per tick,
 		// because every code is distinct.
@@ -142,7 +142,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			// back to kinematic with a trigger collider.
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			// String-based Invoke resolves congelar by name, so renaming that method silently stops
 			// the freeze.
@@ -164,7 +164,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -180,7 +180,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -197,7 +197,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -213,7 +213,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -230,7 +230,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -246,7 +246,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -262,7 +262,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -279,7 +279,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -296,7 +296,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -312,7 +312,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -328,7 +328,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -344,7 +344,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -360,7 +360,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -376,7 +376,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -392,7 +392,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -411,7 +411,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -427,7 +427,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -443,7 +443,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -459,7 +459,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -475,7 +475,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -491,7 +491,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -507,7 +507,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -523,7 +523,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -538,7 +538,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -553,7 +553,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -568,7 +568,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -583,7 +583,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -598,7 +598,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -613,7 +613,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -628,7 +628,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -643,7 +643,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -658,7 +658,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + escala, positiony, principioquetalnave);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;

@@ -16,15 +16,15 @@ public class enemigosposiciones2 : MonoBehaviour {
 	/// <summary>
 	/// Pool of pre-created enemy copies, filled in Start and cleared in OnDisable.
 	/// </summary>
-	GameObject[] amiguitos;
+	GameObject[] enemigos;
 	/// <summary>
-	/// Next pool slot to use. It always stays between 0 and tiempo - 1.
+	/// Next pool slot to use. It always stays between 0 and cantidadenemigos - 1.
 	/// </summary>
 	int i;
 	/// <summary>
 	/// Pool size. It is also used as the wrap limit for i.
 	/// </summary>
-	int tiempo = 9;
+	int cantidadenemigos = 9;
 	float ejex;
 	float vueltas;
 	float alteray;
@@ -89,16 +89,16 @@ public class enemigosposiciones2 : MonoBehaviour {
 		}
 
 		// The first call comes 0.5 s later, and Start finishes first. That ordering guarantees
-		// amiguitos is filled before enemigyrandom indexes it.
+		// enemigos is filled before enemigyrandom indexes it.
 		InvokeRepeating ("enemigyrandom", 0.5F, 0.5F);
 
-		// The pool size equals tiempo (9). The wrap checks in enemigyrandom and the loop in
+		// The pool size equals cantidadenemigos (9). The wrap checks in enemigyrandom and the loop in
 		// OnDisable both depend on this same bound.
-		amiguitos = new GameObject[tiempo];
-		for (int o = 0; o < tiempo; o++) {
+		enemigos = new GameObject[cantidadenemigos];
+		for (int o = 0; o < cantidadenemigos; o++) {
 			// Copies are parked at (-15, -25), away from the platforms, until a spawn tick moves
 			// them. Their active state is inherited from the template.
-			amiguitos[o] = Instantiate (enemychosen, posinicialconcolider, Quaternion.identity);
+			enemigos[o] = Instantiate (enemychosen, posinicialconcolider, Quaternion.identity);
 		}
 	}
 
@@ -123,188 +123,188 @@ public class enemigosposiciones2 : MonoBehaviour {
 		ejex = Random.Range (9, 20);
 		// This runs before the platform check, so the slot is switched on even when no branch
 		// matches. A slot that is already active is simply taken over and repositioned.
-		amiguitos[i].SetActive (true);
+		enemigos[i].SetActive (true);
 
 		if (platformState == 5) {
 			alteray = 10;
 			minimo = 92;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			// Physics is switched on before the move so the enemy falls from height alteray.
 			// congelar switches it off again 0.5 s later.
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			// Worked example: at platformState 5 with vueltas 14, the enemy lands at (106, 10,
 			// 0.3). Across all draws, x ranges from 101 to 111.
-			amiguitos[i].transform.position = new Vector3(minimo+ vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo+ vueltas,alteray,z);
 			// congelar reads the shared rb2 and bx2 fields when it runs, not when it is scheduled.
 			// It therefore acts on whichever enemy those fields refer to at that moment.
 			Invoke ("congelar", 0.5F);
 			// Ring index over the pool. After slot 8 it wraps to 0, so each copy is reused every
 			// ninth spawn, roughly every 4.5 s.
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 75) {
 			alteray = 1.2f;
 			minimo = 1004;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			// This is the only branch with a low drop height of 1.2 instead of 10. With vueltas 9
 			// to 19, x ranges from 1013 to 1023.
-			amiguitos[i].transform.position = new Vector3(minimo+ vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo+ vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 77) {
 			alteray = 10;
 			minimo = 1049;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
 			// This branch uses ejex rather than vueltas. Both are drawn from the same 9 to 19
 			// range, so the spread of positions is the same.
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 79) {
 			alteray = 10;
 			minimo = 1092;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo+ vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo+ vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 81) {
 			alteray = 10;
 			minimo = 1132;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 101) {
 			alteray = 10;
 			minimo = 1423;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 103) {
 			alteray = 10;
 			minimo = 1470;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 
 		} else if (platformState == 105) {
 			alteray = 10;
 			minimo = 1518;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 107) {
 			alteray = 10;
 			minimo = 1564;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 109) {
 			alteray = 10;
 			minimo = 1610;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 111) {
 			alteray = 10;
 			minimo = 1658;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 113) {
 			alteray = 10;
 			minimo = 1704;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 115) {
 			alteray = 10;
 			minimo = 1750;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} 
@@ -313,118 +313,118 @@ public class enemigosposiciones2 : MonoBehaviour {
 			// Platform IDs from here on are not all odd. Neighbouring IDs such as 151 and 152 have
 			// minimo values 24 apart.
 			minimo = 2262;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 152) {
 			alteray = 10;
 			minimo = 2286;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 154) {
 			alteray = 10;
 			minimo = 2334;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 156) {
 			alteray = 10;
 			minimo = 2381;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 158) {
 			alteray = 10;
 			minimo = 2427;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 160) {
 			alteray = 10;
 			minimo = 2477;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		}  else if (platformState == 162) {
 			alteray = 10;
 			minimo = 2523;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 164) {
 			alteray = 10;
 			minimo = 2569;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 166) {
 			alteray = 10;
 			minimo = 2615;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		}
@@ -433,222 +433,222 @@ public class enemigosposiciones2 : MonoBehaviour {
 			// minimo plus an offset from 9 to 19.
 			alteray = 10;
 			minimo = 3322;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 218) {
 			alteray = 10;
 			minimo = 3346;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 220) {
 			alteray = 10;
 			minimo = 3394;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 221) {
 			alteray = 10;
 			minimo = 3418;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 223) {
 			alteray = 10;
 			minimo = 3464;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 224) {
 			alteray = 10;
 			minimo = 3487;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		}  else if (platformState == 226) {
 			alteray = 10;
 			minimo = 3533;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 227) {
 			alteray = 10;
 			minimo = 3556;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 229) {
 			alteray = 10;
 			minimo = 3602;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 230) {
 			alteray = 10;
 			minimo = 3625;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		}  else if (platformState == 232) {
 			alteray = 10;
 			minimo = 3671;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 233) {
 			alteray = 10;
 			minimo = 3694;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 235) {
 			alteray = 10;
 			minimo = 3740;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 236) {
 			alteray = 10;
 			minimo = 3763;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 238) {
 			alteray = 10;
 			minimo = 3809;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 239) {
 			alteray = 10;
 			minimo = 3832;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		}  else if (platformState == 241) {
 			alteray = 10;
 			minimo = 3878;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		}else if (platformState == 301) {
@@ -656,274 +656,274 @@ public class enemigosposiciones2 : MonoBehaviour {
 			// The largest possible value here is 4767.
 			alteray = 10;
 			minimo = 4748;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 303) {
 			alteray = 10;
 			minimo = 4796;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 305) {
 			alteray = 10;
 			minimo = 4844;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 307) {
 			alteray = 10;
 			minimo = 4890;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 309) {
 			alteray = 10;
 			minimo = 4936;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 311) {
 			alteray = 10;
 			minimo = 4982;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 313) {
 			alteray = 10;
 			minimo = 5028;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		}else if (platformState == 315) {
 			alteray = 10;
 			minimo = 5074;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 317) {
 			alteray = 10;
 			minimo = 5120;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 319) {
 			alteray = 10;
 			minimo = 5166;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 321) {
 			alteray = 10;
 			minimo = 5212;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 323) {
 			alteray = 10;
 			minimo = 5258;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 325) {
 			alteray = 10;
 			minimo = 5304;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 327) {
 			alteray = 10;
 			minimo = 5350;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 329) {
 			alteray = 10;
 			minimo = 5396;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 331) {
 			alteray = 10;
 			minimo = 5442;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 333) {
 			alteray = 10;
 			minimo = 5488;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 335) {
 			alteray = 10;
 			minimo = 5534;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 337) {
 			alteray = 10;
 			minimo = 5580;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 339) {
 			alteray = 10;
 			minimo = 5626;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + ejex,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		} else if (platformState == 341) {
 			alteray = 10;
 			minimo = 5670;
-			bx2 = amiguitos [i].GetComponent<BoxCollider2D> ();
-			rb2 = amiguitos [i].GetComponent<Rigidbody2D> ();
+			bx2 = enemigos [i].GetComponent<BoxCollider2D> ();
+			rb2 = enemigos [i].GetComponent<Rigidbody2D> ();
 			rb2.isKinematic = false;
 			bx2.isTrigger = false;
-			amiguitos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
+			enemigos[i].transform.position = new Vector3(minimo + vueltas,alteray,z);
 			Invoke ("congelar", 0.5F);
 			i = i + 1;
-			if (i >= tiempo) {
+			if (i >= cantidadenemigos) {
 				i = 0;
 			}
 		}
@@ -946,9 +946,9 @@ public class enemigosposiciones2 : MonoBehaviour {
 	/// destroyed objects.
 	/// </summary>
 	void OnDisable () {
-		for (int l = 0; l < tiempo; l++) {
+		for (int l = 0; l < cantidadenemigos; l++) {
 			// Each element is already a GameObject, so .gameObject returns the same object.
-			Destroy (amiguitos [l].gameObject);
+			Destroy (enemigos [l].gameObject);
 		}
 	}
 }

@@ -449,13 +449,13 @@ public class EstadoJuego : MonoBehaviour {
 
 
 
-			// InvokeCount blocks any further scheduling until ny runs 0.1 s later and resets both
-			// CurrentLevel and InvokeCount.
+			// InvokeCount blocks any further scheduling until avanzarnivel runs 0.1 s later and resets
+			// both CurrentLevel and InvokeCount.
 			if (CurrentLevel == 1 && InvokeCount == 0)
 			{
 				InvokeCount++;
 
-				Invoke("ny", 0.1f);
+				Invoke("avanzarnivel", 0.1f);
 			}
 
 			if (IsAlive == false)
@@ -767,7 +767,7 @@ public class EstadoJuego : MonoBehaviour {
 	/// it steps by LevelStep, wraps to LevelStep above 8, and maps 2 to 5. For example, with
 	/// LevelStep 3: 0, 3, 6, then 9 wraps to 3. The result is saved immediately.
 	/// </summary>
-	private void ny()
+	private void avanzarnivel()
 	{
 
 

@@ -30,7 +30,7 @@ public partial class ObjectPool : MonoBehaviour
             // transform.position is a Vector3, so Unity's implicit conversion from Vector2 sets z
             // to 0 on every placement. The coordinates are world space, not relative to a parent.
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -53,7 +53,7 @@ public partial class ObjectPool : MonoBehaviour
             // 18 apart. Later ones close to 17 and then 15.
             spawnX = 4 * 485.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -69,7 +69,7 @@ public partial class ObjectPool : MonoBehaviour
             // It gives the same number that 490f would.
             spawnX = 4 * 490;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -84,7 +84,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 494.5f = 1978, again 18 past the previous spot.
             spawnX = 4 * 494.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -100,7 +100,7 @@ public partial class ObjectPool : MonoBehaviour
             // group.
             spawnX = 4 * 498.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -116,7 +116,7 @@ public partial class ObjectPool : MonoBehaviour
             // spots are 15 units apart in X.
             spawnX = 4 * 502.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -130,7 +130,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 506.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -146,7 +146,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 510.0f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -161,7 +161,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3f;
             spawnX = 4 * 513.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -176,7 +176,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 517.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -191,7 +191,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 521.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -206,7 +206,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 525f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -222,7 +222,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3f;
             spawnX = 4 * 528.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -237,7 +237,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 532.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -253,7 +253,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 536.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -271,7 +271,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 540f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -287,7 +287,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3f;
             spawnX = 4 * 543.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -302,7 +302,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 547.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -318,7 +318,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 551.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -336,7 +336,7 @@ public partial class ObjectPool : MonoBehaviour
             // no branch here and moves nothing.
             spawnX = 4 * 555f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -363,7 +363,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 701f = 2804.
             spawnX = 4 * 701f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -378,7 +378,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 705.5f = 2822, 18 past pattern 184. Patterns 185 to 187 keep the 18-unit step.
             spawnX = 4 * 705.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -392,7 +392,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 710f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -406,7 +406,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 714.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -421,7 +421,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 718.75f = 2875, 17 past pattern 187's 2858. From pattern 189 on, the step is 15.
             spawnX = 4 * 718.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -436,7 +436,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 722.5f = 2890.
             spawnX = 4 * 722.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -450,7 +450,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 726.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -467,7 +467,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 730.0f = 2920. Patterns 190 and 191 both sit at 0.65, 15 apart.
             spawnX = 4 * 730.0f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -482,7 +482,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5f;
             spawnX = 4 * 733.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -497,7 +497,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3f;
             spawnX = 4 * 737.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -512,7 +512,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 741.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -527,7 +527,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 745f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -542,7 +542,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 748.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -558,7 +558,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3f;
             spawnX = 4 * 752.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -573,7 +573,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 756.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -589,7 +589,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 760f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -607,7 +607,7 @@ public partial class ObjectPool : MonoBehaviour
             // The two methods together form one evenly spaced run across the split.
             spawnX = 4 * 763.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -633,7 +633,7 @@ public partial class ObjectPool : MonoBehaviour
             // previous one.
             spawnX = 4 * 767.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -651,7 +651,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65f;
             spawnX = 4 * 771.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -668,7 +668,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 775f = 3100.
             spawnX = 4 * 775f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -684,7 +684,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 778.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -700,7 +700,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3F;
             spawnX = 4 * 782.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -716,7 +716,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5f;
             spawnX = 4 * 786.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -732,7 +732,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 790f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -748,7 +748,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5f;
             spawnX = 4 * 793.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -764,7 +764,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3f;
             spawnX = 4 * 797.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -781,7 +781,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 801.25f = 3205.
             spawnX = 4 * 801.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -797,7 +797,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5f;
             spawnX = 4 * 805f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -813,7 +813,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 808.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -828,7 +828,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3f;
             spawnX = 4 * 812.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -843,7 +843,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 816.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
 
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -859,7 +859,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 820f = 3280 is the furthest spot this method handles.
             spawnX = 4 * 820f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
 
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -882,7 +882,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 1057.5f = 4230.
             spawnX = 4 * 1057.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -900,7 +900,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 1062f = 4248, 18 past pattern 267.
             spawnX = 4 * 1062f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -916,7 +916,7 @@ public partial class ObjectPool : MonoBehaviour
             // the way to pattern 299.
             spawnX = 4 * 1066.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -930,7 +930,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 1070f = 4280.
             spawnX = 4 * 1070f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -944,7 +944,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 1073.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -957,7 +957,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3F;
             spawnX = 4 * 1077.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -971,7 +971,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 1081.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -986,7 +986,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 1085f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1002,7 +1002,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 1088.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1018,7 +1018,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3;
             spawnX = 4 * 1092.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1033,7 +1033,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 1096.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1049,7 +1049,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 1100f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1065,7 +1065,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 1103.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1081,7 +1081,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3;
             spawnX = 4 * 1107.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1096,7 +1096,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 1111.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1112,7 +1112,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 1115f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1130,7 +1130,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4505.
             spawnX = 4 * 1118.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1146,7 +1146,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 1122.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1162,7 +1162,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 1126.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1178,7 +1178,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3;
             spawnX = 4 * 1130f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1193,7 +1193,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 1133.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1210,7 +1210,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 1137.5f = 4550.
             spawnX = 4 * 1137.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1226,7 +1226,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5f;
             spawnX = 4 * 1141.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1242,7 +1242,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3f;
             spawnX = 4 * 1145f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1258,7 +1258,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 1148.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1274,7 +1274,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5F;
             spawnX = 4 * 1152.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1290,7 +1290,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65f;
             spawnX = 4 * 1156.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1306,7 +1306,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3F;
             spawnX = 4 * 1160f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1322,7 +1322,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65f;
             spawnX = 4 * 1163.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1339,7 +1339,7 @@ public partial class ObjectPool : MonoBehaviour
             // Patterns 295 through 297 form another low run at 0.65, from 4655 to 4685.
             spawnX = 4 * 1167.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1355,7 +1355,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 0.65F;
             spawnX = 4 * 1171.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1371,7 +1371,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3F;
             spawnX = 4 * 1175f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1388,7 +1388,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 1178.75f = 4715. Pattern 300 in the next method continues at 4730.
             spawnX = 4 * 1178.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1413,7 +1413,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 1182.5f = 4730, 15 past pattern 299.
             spawnX = 4 * 1182.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1430,7 +1430,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 1490f = 5960, 1230 further than pattern 300.
             spawnX = 4 * 1490f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1448,7 +1448,7 @@ public partial class ObjectPool : MonoBehaviour
             // does pattern 372 (6014).
             spawnX = 4 * 1494.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1465,7 +1465,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 1F;
             spawnX = 4 * 1499f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1479,7 +1479,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 2F;
             spawnX = 4 * 1503.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1494,7 +1494,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 1507.5f = 6030, only 16 past pattern 372.
             spawnX = 4 * 1507.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1509,7 +1509,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 1511.25f = 6045. From here to pattern 400 every step is 15.
             spawnX = 4 * 1511.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1524,7 +1524,7 @@ public partial class ObjectPool : MonoBehaviour
             // Both operands are int, so the product 6060 is exact. It matches the 15-unit spacing.
             spawnX = 4 * 1515;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1539,7 +1539,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 1f;
             spawnX = 4 * 1518.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1553,7 +1553,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 2f;
             spawnX = 4 * 1522.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1567,7 +1567,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3F;
             spawnX = 4 * 1526.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1582,7 +1582,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4F;
             spawnX = 4 * 1530f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1597,7 +1597,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 5F;
             spawnX = 4 * 1533.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1613,7 +1613,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 6f;
             spawnX = 4 * 1537.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1630,7 +1630,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3f;
             spawnX = 4 * 1541.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1646,7 +1646,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 1f;
             spawnX = 4 * 1545f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1661,7 +1661,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 2f;
             spawnX = 4 * 1548.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1676,7 +1676,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3f;
             spawnX = 4 * 1552.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1691,7 +1691,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4f;
             spawnX = 4 * 1556.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1706,7 +1706,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 5F;
             spawnX = 4 * 1560f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1721,7 +1721,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 6f;
             spawnX = 4 * 1563.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1737,7 +1737,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 1f;
             spawnX = 4 * 1567.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1752,7 +1752,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 2f;
             spawnX = 4 * 1571.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1767,7 +1767,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3f;
             spawnX = 4 * 1575f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1782,7 +1782,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4F;
             spawnX = 4 * 1578.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1797,7 +1797,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 5F;
             spawnX = 4 * 1582.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1812,7 +1812,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 6f;
             spawnX = 4 * 1586.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1828,7 +1828,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 1f;
             spawnX = 4 * 1590f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1843,7 +1843,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 2f;
             spawnX = 4 * 1593.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1858,7 +1858,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 3f;
             spawnX = 4 * 1597.5f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1874,7 +1874,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 1f;
             spawnX = 4 * 1601.25f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1889,7 +1889,7 @@ public partial class ObjectPool : MonoBehaviour
             var posY = 4.5f;
             spawnX = 4 * 1605f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;
@@ -1905,7 +1905,7 @@ public partial class ObjectPool : MonoBehaviour
             // 4 * 1608.75f = 6435 is the furthest spot in this file.
             spawnX = 4 * 1608.75f;
             pooledObjects[nextIndex].transform.position =
-                new Vector2((float) spawnX , posY);
+                new Vector2(spawnX , posY);
             
             // But if it will exceed from maximum no. of pooled object:
             nextIndex++;

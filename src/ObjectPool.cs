@@ -81,7 +81,7 @@ public partial class ObjectPool : MonoBehaviour
             pooledObjects = new GameObject[poolSize];
             for (int i = 0; i < poolSize; i++)
             {
-                pooledObjects[i] = (GameObject)Instantiate(ObjectPrefab, hiddenPosition, Quaternion.identity);
+                pooledObjects[i] = Instantiate(ObjectPrefab, hiddenPosition, Quaternion.identity);
             }
         }
     }

@@ -284,7 +284,7 @@ public partial class ObjectPoolverano2 : MonoBehaviour {
 			for(int i=0; i<poolSize; i++){
 				// Each copy starts at the hidden position (-20, -25). The Vector2 gives z = 0
 				// until the piece is first placed at z = 0.1.
-				pooledObjects[i] = (GameObject)Instantiate(obstaclePrefab, hiddenPosition, Quaternion.identity);
+				pooledObjects[i] = Instantiate(obstaclePrefab, hiddenPosition, Quaternion.identity);
 			}
 			
 		}

@@ -37,7 +37,7 @@ GetComponent<objectpoolc> ().enabled=false;
 		pool = new GameObject[poolSize];
 		// A poolSize of 0 leaves the pool empty, and any matching code then throws on pool[0].
 		for (int i = 0; i < poolSize; i++) {
-			pool [i] = (GameObject)Instantiate (ObjectPrefab,	objectPoolPosition, Quaternion.identity);
+			pool [i] = Instantiate (ObjectPrefab,	objectPoolPosition, Quaternion.identity);
 
 		}
 	}

@@ -34,7 +34,7 @@ public class ObjectPoolverano4 : MonoBehaviour {
 		pool = new GameObject[poolSize];
 		// With poolSize at 0, the first matching count would index an empty array.
 		for (int i = 0; i < poolSize; i++) {
-			pool [i] = (GameObject)Instantiate (ObjectPrefab,	objectPoolPosition, Quaternion.identity);
+			pool [i] = Instantiate (ObjectPrefab,	objectPoolPosition, Quaternion.identity);
 
 		}
 	}

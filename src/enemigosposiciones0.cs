@@ -104,7 +104,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 		{
 			// Every copy starts at poolingPosition, which keeps it out of the playable area until
 			// a checkpoint places it.
-			enemigoactual [i] = (GameObject)Instantiate(enemigoreferencia, poolingPosition, Quaternion.identity);
+			enemigoactual [i] = Instantiate(enemigoreferencia, poolingPosition, Quaternion.identity);
 		}
 
 	}

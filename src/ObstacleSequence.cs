@@ -8,13 +8,13 @@ public class ObstacleSequence : MonoBehaviour {
 
 	int conTap=0;
 	
-	int contap2;
+	int frameCount;
 	public GameObject runnerObject;
 	
 	public GameObject FirstProjectile;
 	public GameObject SecondProjectile;
 	public GameObject ThirdProjectile;
-	int perro;
+	int cycleFrame;
 	public bool isJumping=false;
 	public bool isRaised=false;
 	public bool isFlinching=false;
@@ -26,12 +26,12 @@ public class ObstacleSequence : MonoBehaviour {
 	Rigidbody2D rigids;
 	public Animator runnerAnimator;
 	
-	BoxCollider2D nose;
-	int contran;
+	BoxCollider2D tapCollider;
+	int poseTimer;
 
 	// Use this for initialization
 	void Start () {
-		contap2 = 0;
+		frameCount = 0;
 		conTap=0;
 	}
 	
@@ -47,13 +47,13 @@ public class ObstacleSequence : MonoBehaviour {
 
 		runnerAnimator = runnerObject.GetComponent<Animator> ();
 		
-		contap2++;
+		frameCount++;
 
 		
 		// The runner spawns 50 units below its spot and moves up to y 1.5 two frames later.
-		if(contap2==2000){
-			nose=gameObject.GetComponent<BoxCollider2D>();
-			nose.enabled=true;
+		if(frameCount==2000){
+			tapCollider=gameObject.GetComponent<BoxCollider2D>();
+			tapCollider.enabled=true;
 			runnerObject.transform.position=new Vector3(xps+10.5f,yps-50f,zps-3f);
 			
 			runnerObject.SetActive(true);
@@ -61,8 +61,8 @@ public class ObstacleSequence : MonoBehaviour {
 			isJumping=true;
 			runnerAnimator.SetBool("px0",isJumping);
 			
-			perro=0;
-			contran=0;
+			cycleFrame=0;
+			poseTimer=0;
 			conTap=0;
 			isJumping=false;
 			isRaised=false;
@@ -75,33 +75,33 @@ public class ObstacleSequence : MonoBehaviour {
 
 			FirstProjectile.SetActive(false);
 		}
-		if(contap2==2002){
+		if(frameCount==2002){
 			runnerObject.transform.position=new Vector3(xps+10.5f,1.5f,zps-3f);
 			isJumping=false;
 			runnerAnimator.SetBool("px0",isJumping);
 		}
-		if(contap2==2005){
+		if(frameCount==2005){
 			
 			isJumping=false;
 			runnerAnimator.SetBool("px0",isJumping);
 			
 		}
 		
-		// Each tap adds 2, so five taps hit 10 exactly; contap2 restarts at -30 and hides the
+		// Each tap adds 2, so five taps hit 10 exactly; frameCount restarts at -30 and hides the
 		// runner at -3.
 		if(conTap==10){
 			isFlinching=true;
 			runnerAnimator.SetBool("px3",isFlinching);
-			contap2=-30;
+			frameCount=-30;
 			conTap=0;
-			perro=0;
+			cycleFrame=0;
 		}
 		
-		if(contap2==-3){
+		if(frameCount==-3){
 			isFlinching=false;
 			runnerAnimator.SetBool("px3",isFlinching);
 			runnerObject.SetActive(false);
-			nose.enabled=false;
+			tapCollider.enabled=false;
 			
 		}
 		
@@ -110,17 +110,17 @@ public class ObstacleSequence : MonoBehaviour {
 		
 		
 		if(runnerObject.activeSelf){
-			perro++;
-			contran++;
+			cycleFrame++;
+			poseTimer++;
 		
 
-			// One attack cycle is 280 active frames, because perro returns to 0 at 280.
-			if(perro==200){
+			// One attack cycle is 280 active frames, because cycleFrame returns to 0 at 280.
+			if(cycleFrame==200){
 				isRaised=true;
 				runnerAnimator.SetBool("px",isRaised);
 				
 			}
-			if(perro==209){
+			if(cycleFrame==209){
 				// Projectiles start 14 units past the anchor and move left at 3 units per second.
 				FirstProjectile.transform.position=new Vector3(xps+14f,yps,zps-3f);
 				FirstProjectile.SetActive(true);
@@ -129,30 +129,30 @@ public class ObstacleSequence : MonoBehaviour {
 		
 				
 			}
-			if(perro==236){
+			if(cycleFrame==236){
 				isDucking=true;
 				runnerAnimator.SetBool("px4",isDucking);
 			}
-			if(perro==240){
+			if(cycleFrame==240){
 				SecondProjectile.transform.position=new Vector3(xps+14f,yps+4f,zps-3f);
 				SecondProjectile.SetActive(true);
 				rigids=SecondProjectile.GetComponent<Rigidbody2D>();
 				rigids.velocity= new Vector2 (-3f,0);
 				
 			}
-			if(perro==280){
+			if(cycleFrame==280){
 				ThirdProjectile.transform.position=new Vector3(xps+14f,yps-4f,zps-3f);
 				ThirdProjectile.SetActive(true);
 				rigids=ThirdProjectile.GetComponent<Rigidbody2D>();
 				rigids.velocity= new Vector2 (-3f,0);
-				perro=0;
+				cycleFrame=0;
 			}
 			
-			// contran clears the poses every 295 frames, so it drifts against the 280-frame cycle.
-			if(perro==295||contran==295){
+			// poseTimer clears the poses every 295 frames, so it drifts against the 280-frame cycle.
+			if(cycleFrame==295||poseTimer==295){
 				isRaised=false;
 				runnerAnimator.SetBool("px",isRaised);
-				contran=0;
+				poseTimer=0;
 				isDucking=false;
 				runnerAnimator.SetBool("px4",isDucking);
 				

@@ -15,18 +15,15 @@ public class CollisionOffsetMover : MonoBehaviour {
         // A fresh roll on every collision; the public fields keep only the latest values.
         randomOffsetX = Random.Range(1f, 6f);
         enemyOffsetX = Random.Range(6f, 8f);
-        int moved = 0;
 
-        if (other.gameObject.tag == "objeto" && moved == 0)
+        if (other.gameObject.tag == "objeto")
         {
             other.gameObject.transform.position = new Vector3(transform.position.x + randomOffsetX, transform.position.y + 1, -0.2f);
-            moved++;
         }
         if (other.gameObject.tag == "enemigo")
         {
-            float randz2 = 0;
-            randz2 = Random.Range(-0.21f, -0.24f);
-            other.gameObject.transform.position = new Vector3(transform.position.x + enemyOffsetX, transform.position.y + 1, randz2);
+            float enemyZ = Random.Range(-0.21f, -0.24f);
+            other.gameObject.transform.position = new Vector3(transform.position.x + enemyOffsetX, transform.position.y + 1, enemyZ);
         }
     }
 }

@@ -33,42 +33,34 @@ public class CollisionPlacer : MonoBehaviour {
         // 6 to 8 for enemies. The pickup keeps its own y.
         if (estado == 1)
         {
-            int counter9 = 0;
-            float randz = 0;
             // This field is public, so the last offset used stays visible in the inspector.
             randomOffsetX = Random.Range(1f, 5f);
-            randz = Random.Range(6f, 8f);
+            float enemyOffsetX = Random.Range(6f, 8f);
 
-            if (other.gameObject.tag == "objeto" && counter9 == 0)
+            if (other.gameObject.tag == "objeto")
             {
                 other.gameObject.transform.position = new Vector3(transform.position.x - randomOffsetX, other.transform.position.y, -0.2f);
-                counter9++;
             }
 
             if (other.gameObject.tag == "enemigo")
             {
-                float randz2 = 0;
-                randz2 = Random.Range(-0.21f, -0.24f);
-                other.gameObject.transform.position = new Vector3(transform.position.x - randz, other.transform.position.y, randz2);
+                float enemyZ = Random.Range(-0.21f, -0.24f);
+                other.gameObject.transform.position = new Vector3(transform.position.x - enemyOffsetX, other.transform.position.y, enemyZ);
             }
         }//nivel 1
         else if (estado == 6)
         {
-            int counter2342 = 0;
-            float randz = 0;
             randomOffsetX = Random.Range(1f, 5f);
-            randz = Random.Range(6f, 8f);
+            float enemyOffsetX = Random.Range(6f, 8f);
 
-            if (other.gameObject.tag == "objeto" && counter2342 == 0)
+            if (other.gameObject.tag == "objeto")
             {
                 other.gameObject.transform.position = new Vector3(transform.position.x - randomOffsetX, other.transform.position.y, -0.2f);
-                counter2342++;
             }
             if (other.gameObject.tag == "enemigo")
             {
-                float randz2 = 0;
-                randz2 = Random.Range(-0.21f, -0.24f);
-                other.gameObject.transform.position = new Vector3(transform.position.x - randz, other.transform.position.y, randz2);
+                float enemyZ = Random.Range(-0.21f, -0.24f);
+                other.gameObject.transform.position = new Vector3(transform.position.x - enemyOffsetX, other.transform.position.y, enemyZ);
             }
         }
 
@@ -77,20 +69,16 @@ public class CollisionPlacer : MonoBehaviour {
             // All other levels place objects ahead and farther out, 10 to 19 units for pickups and
             // 14 to 17 for enemies. Both are lifted to this object's y plus 0.5.
             randomOffsetX = Random.Range(10f, 19f);
-            float randz = 0;
-            randz = Random.Range(14f, 17f);
-            int counter = 0;
+            float enemyOffsetX = Random.Range(14f, 17f);
 
-            if (other.gameObject.tag == "objeto" && counter == 0)
+            if (other.gameObject.tag == "objeto")
             {
                 other.gameObject.transform.position = new Vector3(transform.position.x + randomOffsetX, transform.position.y + 0.5f, -0.2f);
-                counter++;
             }
             if (other.gameObject.tag == "enemigo")
             {
-                float randz2 = 0;
-                randz2 = Random.Range(-0.21f, -0.24f);
-                other.gameObject.transform.position = new Vector3(transform.position.x + randz, transform.position.y + 0.5f, randz2);
+                float enemyZ = Random.Range(-0.21f, -0.24f);
+                other.gameObject.transform.position = new Vector3(transform.position.x + enemyOffsetX, transform.position.y + 0.5f, enemyZ);
             }
         }
 

@@ -16,9 +16,8 @@ public class CollisionRepositioner : MonoBehaviour
         }
         if (other.gameObject.tag == "enemigo")
         {
-            float randz = 0;
-            randz = Random.Range(-0.21f, -0.24f);
-            other.gameObject.transform.position = new Vector3(transform.position.x, transform.position.y - 50, randz);
+            float enemyZ = Random.Range(-0.21f, -0.24f);
+            other.gameObject.transform.position = new Vector3(transform.position.x, transform.position.y - 50, enemyZ);
         }
     }
 }

@@ -28,7 +28,7 @@ public class comidaposiciones1 : MonoBehaviour
     public bool AutoSpawn = true;
     /// <summary>
     /// Ring size. It is private with an initializer, so the Inspector cannot change it. Start sizes
-    /// por2 from it and the wrap check compares against it, so both follow any change to this
+    /// comidas from it and the wrap check compares against it, so both follow any change to this
     /// value.
     /// </summary>
     private int numeroaparienciaspadre = 9;
@@ -36,7 +36,7 @@ public class comidaposiciones1 : MonoBehaviour
     /// The ring of reusable items. It is filled once in Start; this class never destroys an item or
     /// adds another.
     /// </summary>
-    private GameObject[] por2;
+    private GameObject[] comidas;
     /// <summary>
     /// Next ring slot to use. It starts at 0 and stays within 0 to 8 because of the wrap after each
     /// placement.
@@ -49,7 +49,7 @@ public class comidaposiciones1 : MonoBehaviour
     /// <summary>
     /// Never assigned in this class, so every placement uses z = 0.
     /// </summary>
-    private float zlaser;
+    private float profundidad;
     /// <summary>
     /// Parking spot for new instances until their first placement. It is a Vector2, so Instantiate
     /// receives z = 0.
@@ -68,24 +68,24 @@ public class comidaposiciones1 : MonoBehaviour
     void Start()
     {
         // Polls every 0.5 s, with the first call 0.5 s after Start. Start has finished filling
-        // por2 by then, so the first tick always finds the pool ready even though this line runs
+        // comidas by then, so the first tick always finds the pool ready even though this line runs
         // first. The method name is a string, so a rename breaks this silently. Invoke calls keep
         // running while this component is disabled; CancelInvoke or deactivating the GameObject
         // stops them.
         InvokeRepeating("creadordelosumbrales", 0.5f, 0.5f);
         // Requires an objectpoolc on this same GameObject. Without one, GetComponent returns null
-        // and this line throws, which ends Start before por2 is built. The repeating call
+        // and this line throws, which ends Start before comidas is built. The repeating call
         // registered above still runs, and the first tick that matches a listed value then throws
         // on the null array.
         GetComponent<objectpoolc>().enabled = false;
         // One array slot per ring item. The wrap check relies on this array having exactly
         // numeroaparienciaspadre entries.
-        por2 = new GameObject[numeroaparienciaspadre];
+        comidas = new GameObject[numeroaparienciaspadre];
         for (int j = 0; j < numeroaparienciaspadre; j++)
         {
             // All nine items start at the parking spot, are not parented to this object, and keep
             // whatever physics state the prefab gives them until their first placement.
-            por2[j] = Instantiate(FoodPrefab, poscioninicialpadre, Quaternion.identity);
+            comidas[j] = Instantiate(FoodPrefab, poscioninicialpadre, Quaternion.identity);
         }
     }
 
@@ -152,17 +152,17 @@ public class comidaposiciones1 : MonoBehaviour
             // These are cached in fields because congelar reads them 0.3 s later. FoodPrefab must
             // carry a CapsuleCollider2D and a Rigidbody2D; otherwise GetComponent returns null and
             // the next lines throw.
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             // Undoes what congelar set the last time this item was used, so the item falls under
             // gravity and lands on colliders instead of passing through them. Its velocity was
             // zeroed at that freeze, so a reused item starts its fall from rest.
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            // zlaser is never assigned in this class, so z is always 0. With aux = 2 the item
+            // profundidad is never assigned in this class, so z is always 0. With aux = 2 the item
             // appears at (59, 10, 0). Moving the transform pulls the item away from where it was
             // left, so an item placed nine placements earlier disappears from its old spot.
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             // congelar acts on the rb and col2D fields, not on this item directly, so it freezes
             // whichever item was set up most recently. The 0.3 s delay is shorter than the 0.5 s
             // repeat set in Start, so no other placement can overwrite those fields before it
@@ -188,11 +188,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 5: x is 92 plus aux, 91 to 95, from y 10.
             yasignadopadre = 10f;
             xasignadopadre = 92f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -209,11 +209,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 7: x is 122 plus aux2, 121 to 125.
             yasignadopadre = 10f;
             xasignadopadre = 122f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -230,11 +230,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 8: x is 137 plus aux, 136 to 140.
             yasignadopadre = 10f;
             xasignadopadre = 137f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -251,11 +251,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 10: x is 167 plus aux2, 166 to 170.
             yasignadopadre = 10f;
             xasignadopadre = 167f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -272,11 +272,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 11: x is 182 plus aux, 181 to 185.
             yasignadopadre = 10f;
             xasignadopadre = 182f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -293,11 +293,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 12: x is 197 plus aux2, 196 to 200.
             yasignadopadre = 10f;
             xasignadopadre = 197f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -314,11 +314,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 14: x is 227 plus aux, 226 to 230.
             yasignadopadre = 10f;
             xasignadopadre = 227f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -335,11 +335,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 16: x is 257 plus aux2, 256 to 260.
             yasignadopadre = 10f;
             xasignadopadre = 257f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -356,11 +356,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 18: x is 303 plus aux, 302 to 306.
             yasignadopadre = 10f;
             xasignadopadre = 303f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -377,11 +377,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 20: x is 343 plus aux, 342 to 346.
             yasignadopadre = 10f;
             xasignadopadre = 343f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -398,11 +398,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 22: x is 383 plus aux2, 382 to 386.
             yasignadopadre = 10f;
             xasignadopadre = 383f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -419,11 +419,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 23: x is 403 plus aux, 402 to 406.
             yasignadopadre = 10f;
             xasignadopadre = 403f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -440,11 +440,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 25: x is 443 plus aux, 442 to 446.
             yasignadopadre = 10f;
             xasignadopadre = 443f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -461,11 +461,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 27: x is 486 plus aux2, 485 to 489.
             yasignadopadre = 10f;
             xasignadopadre = 486f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -482,11 +482,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 29: x is 530 plus aux, 529 to 533.
             yasignadopadre = 10f;
             xasignadopadre = 530f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -504,11 +504,11 @@ public class comidaposiciones1 : MonoBehaviour
             // aux, so 587 to 591.
             yasignadopadre = 45.5f;
             xasignadopadre = 588f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -525,11 +525,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 34: x is 608 plus aux2, 607 to 611.
             yasignadopadre = 10f;
             xasignadopadre = 608f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -546,11 +546,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 36: x is 628 plus aux, 627 to 631.
             yasignadopadre = 10f;
             xasignadopadre = 628f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -567,11 +567,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 38: x is 648 plus aux, 647 to 651.
             yasignadopadre = 10f;
             xasignadopadre = 648f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -588,11 +588,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 40: x is 670 plus aux2, 669 to 673.
             yasignadopadre = 10f;
             xasignadopadre = 670f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -609,11 +609,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 41: x is 680 plus aux, 679 to 683.
             yasignadopadre = 10f;
             xasignadopadre = 680f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -630,11 +630,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 43: x is 701 plus aux, 700 to 704.
             yasignadopadre = 10f;
             xasignadopadre = 701f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -651,11 +651,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 44: x is 713 plus aux2, 712 to 716.
             yasignadopadre = 10f;
             xasignadopadre = 713f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -672,11 +672,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 46: x is 735 plus aux, 734 to 738.
             yasignadopadre = 10f;
             xasignadopadre = 735f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -693,11 +693,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 47: x is 748 plus aux2, 747 to 751.
             yasignadopadre = 10f;
             xasignadopadre = 748f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -714,11 +714,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 49: x is 773 plus aux, 772 to 776.
             yasignadopadre = 10f;
             xasignadopadre = 773f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -735,11 +735,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 51: x is 806 plus aux, 805 to 809.
             yasignadopadre = 10f;
             xasignadopadre = 806f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -756,11 +756,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 53: x is 837 plus aux2, 836 to 840.
             yasignadopadre = 10f;
             xasignadopadre = 837f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -777,11 +777,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 55: x is 867 plus aux, 866 to 870. Nothing follows until Progress 75.
             yasignadopadre = 10f;
             xasignadopadre = 867f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -799,11 +799,11 @@ public class comidaposiciones1 : MonoBehaviour
             // x is 1004 plus aux, so 1003 to 1007.
             yasignadopadre = 1.2f;
             xasignadopadre = 1004;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -820,11 +820,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 77: x is 1049 plus aux2, 1048 to 1052.
             yasignadopadre = 10f;
             xasignadopadre = 1049f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -841,11 +841,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 79: x is 1092 plus aux, 1091 to 1095.
             yasignadopadre = 10f;
             xasignadopadre = 1092f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -862,11 +862,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 81: x is 1132 plus aux2, 1131 to 1135. Nothing follows until Progress 89.
             yasignadopadre = 10f;
             xasignadopadre = 1132f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -883,11 +883,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 89: x is 1231 plus aux, 1230 to 1234.
             yasignadopadre = 10f;
             xasignadopadre = 1231f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -904,11 +904,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 91: x is 1267 plus aux, 1266 to 1270.
             yasignadopadre = 10f;
             xasignadopadre = 1267f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -925,11 +925,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 93: x is 1300 plus aux2, 1299 to 1303.
             yasignadopadre = 10f;
             xasignadopadre = 1300f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -946,11 +946,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 95: x is 1330 plus aux, 1329 to 1333.
             yasignadopadre = 10f;
             xasignadopadre = 1330f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -967,11 +967,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 97: x is 1360 plus aux2, 1359 to 1363.
             yasignadopadre = 10f;
             xasignadopadre = 1360f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -988,11 +988,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 99: x is 1390 plus aux, 1389 to 1393.
             yasignadopadre = 10f;
             xasignadopadre = 1390f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1009,11 +1009,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 101: x is 1423 plus aux2, 1422 to 1426.
             yasignadopadre = 10f;
             xasignadopadre = 1423f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1030,11 +1030,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 103: x is 1470 plus aux, 1469 to 1473.
             yasignadopadre = 10f;
             xasignadopadre = 1470f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1051,11 +1051,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 105: x is 1518 plus aux2, 1517 to 1521.
             yasignadopadre = 10f;
             xasignadopadre = 1518f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1072,11 +1072,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 107: x is 1564 plus aux, 1563 to 1567.
             yasignadopadre = 10f;
             xasignadopadre = 1564f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1093,11 +1093,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 109: x is 1610 plus aux2, 1609 to 1613.
             yasignadopadre = 10f;
             xasignadopadre = 1610f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1114,11 +1114,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 111: x is 1658 plus aux, 1657 to 1661.
             yasignadopadre = 10f;
             xasignadopadre = 1658f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1135,11 +1135,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 113: x is 1704 plus aux, 1703 to 1707.
             yasignadopadre = 10f;
             xasignadopadre = 1704f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1156,11 +1156,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 115: x is 1750 plus aux2, 1749 to 1753.
             yasignadopadre = 10f;
             xasignadopadre = 1750f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1177,11 +1177,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 117: x is 1798 plus aux, 1797 to 1801.
             yasignadopadre = 10f;
             xasignadopadre = 1798f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1198,11 +1198,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 119: x is 1816 plus aux, 1815 to 1819.
             yasignadopadre = 10f;
             xasignadopadre = 1816f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1219,11 +1219,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 121: x is 1834 plus aux, 1833 to 1837.
             yasignadopadre = 10f;
             xasignadopadre = 1834f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1240,11 +1240,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 123: x is 1854 plus aux2, 1853 to 1857.
             yasignadopadre = 10f;
             xasignadopadre = 1854f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1261,11 +1261,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 125: x is 1874 plus aux, 1873 to 1877.
             yasignadopadre = 10f;
             xasignadopadre = 1874f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1282,11 +1282,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 127: x is 1894 plus aux, 1893 to 1897.
             yasignadopadre = 10f;
             xasignadopadre = 1894f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1303,11 +1303,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 129: x is 1914 plus aux, 1913 to 1917.
             yasignadopadre = 10f;
             xasignadopadre = 1914f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1324,11 +1324,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 131: x is 1942 plus aux2, 1941 to 1945.
             yasignadopadre = 10f;
             xasignadopadre = 1942f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1345,11 +1345,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 133: x is 1978 plus aux, 1977 to 1981.
             yasignadopadre = 10f;
             xasignadopadre = 1978f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1366,11 +1366,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 135: x is 2010 plus aux, 2009 to 2013.
             yasignadopadre = 10f;
             xasignadopadre = 2010f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1387,11 +1387,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 137: x is 2040 plus aux2, 2039 to 2043.
             yasignadopadre = 10f;
             xasignadopadre = 2040f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1408,11 +1408,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 139: x is 2070 plus aux, 2069 to 2073. This is the last entry of stage one.
             yasignadopadre = 10f;
             xasignadopadre = 2070f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1437,11 +1437,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 141: x is 2100 plus aux, 2099 to 2103, from y 10.
             yasignadopadre = 10f;
             xasignadopadre = 2100f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1458,11 +1458,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 143: x is 2130 plus aux, 2129 to 2133.
             yasignadopadre = 10f;
             xasignadopadre = 2130f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1479,11 +1479,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 145: x is 2160 plus aux2, 2159 to 2163.
             yasignadopadre = 10f;
             xasignadopadre = 2160f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1500,11 +1500,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 147: x is 2190 plus aux, 2189 to 2193.
             yasignadopadre = 10f;
             xasignadopadre = 2190f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1521,11 +1521,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 149: x is 2220 plus aux, 2219 to 2223.
             yasignadopadre = 10f;
             xasignadopadre = 2220f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1542,11 +1542,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 151: x is 2262 plus aux, 2261 to 2265.
             yasignadopadre = 10f;
             xasignadopadre = 2262f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1563,11 +1563,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 152: x is 2286 plus aux, 2285 to 2289.
             yasignadopadre = 10f;
             xasignadopadre = 2286f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1584,11 +1584,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 154: x is 2334 plus aux2, 2333 to 2337.
             yasignadopadre = 10f;
             xasignadopadre = 2334f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1605,11 +1605,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 156: x is 2381 plus aux, 2380 to 2384.
             yasignadopadre = 10f;
             xasignadopadre = 2381f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1626,11 +1626,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 158: x is 2427 plus aux, 2426 to 2430.
             yasignadopadre = 10f;
             xasignadopadre = 2427f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1647,11 +1647,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 160: x is 2477 plus aux, 2476 to 2480.
             yasignadopadre = 10f;
             xasignadopadre = 2477f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1668,11 +1668,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 162: x is 2523 plus aux, 2522 to 2526.
             yasignadopadre = 10f;
             xasignadopadre = 2523f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1689,11 +1689,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 164: x is 2569 plus aux2, 2568 to 2572.
             yasignadopadre = 10f;
             xasignadopadre = 2569f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1710,11 +1710,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 166: x is 2615 plus aux, 2614 to 2618.
             yasignadopadre = 10f;
             xasignadopadre = 2615f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1731,11 +1731,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 168: x is 2649 plus aux, 2648 to 2652.
             yasignadopadre = 10f;
             xasignadopadre = 2649f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1752,11 +1752,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 170: x is 2667 plus aux, 2666 to 2670.
             yasignadopadre = 10f;
             xasignadopadre = 2667f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1773,11 +1773,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 172: x is 2685 plus aux2, 2684 to 2688.
             yasignadopadre = 10f;
             xasignadopadre = 2685f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1794,11 +1794,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 174: x is 2705 plus aux, 2704 to 2708.
             yasignadopadre = 10f;
             xasignadopadre = 2705f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1817,11 +1817,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 176: x is 2725 plus aux, 2724 to 2728.
             yasignadopadre = 10f;
             xasignadopadre = 2725f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1838,11 +1838,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 178: x is 2745 plus aux2, 2744 to 2748.
             yasignadopadre = 10f;
             xasignadopadre = 2745f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1859,11 +1859,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 180: x is 2765 plus aux, 2764 to 2768.
             yasignadopadre = 10f;
             xasignadopadre = 2765f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1880,11 +1880,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 182: x is 2785 plus aux, 2784 to 2788.
             yasignadopadre = 10f;
             xasignadopadre = 2785f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1901,11 +1901,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 184: x is 2804 plus aux, 2803 to 2807.
             yasignadopadre = 10f;
             xasignadopadre = 2804f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1922,11 +1922,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 186: x is 2840 plus aux, 2839 to 2843.
             yasignadopadre = 10f;
             xasignadopadre = 2840f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1943,11 +1943,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 188: x is 2875 plus aux2, 2874 to 2878.
             yasignadopadre = 10f;
             xasignadopadre = 2875f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1964,11 +1964,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 190: x is 2905 plus aux, 2904 to 2908.
             yasignadopadre = 10f;
             xasignadopadre = 2905f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -1985,11 +1985,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 192: x is 2935 plus aux, 2934 to 2938.
             yasignadopadre = 10f;
             xasignadopadre = 2935f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2006,11 +2006,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 194: x is 2965 plus aux2, 2964 to 2968.
             yasignadopadre = 10f;
             xasignadopadre = 2965f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2027,11 +2027,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 196: x is 2995 plus aux, 2994 to 2998.
             yasignadopadre = 10f;
             xasignadopadre = 2995f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2048,11 +2048,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 198: x is 3025 plus aux, 3024 to 3028.
             yasignadopadre = 10f;
             xasignadopadre = 3025f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2070,11 +2070,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 200: x is 3055 plus aux, 3054 to 3058.
             yasignadopadre = 10f;
             xasignadopadre = 3055f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2091,11 +2091,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 202: x is 3085 plus aux2, 3084 to 3088.
             yasignadopadre = 10f;
             xasignadopadre = 3085f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2112,11 +2112,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 204: x is 3115 plus aux, 3114 to 3118.
             yasignadopadre = 10f;
             xasignadopadre = 3115f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2133,11 +2133,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 206: x is 3145 plus aux, 3144 to 3148.
             yasignadopadre = 10f;
             xasignadopadre = 3145f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2154,11 +2154,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 208: x is 3175 plus aux, 3174 to 3178.
             yasignadopadre = 10f;
             xasignadopadre = 3175f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2175,11 +2175,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 210: x is 3205 plus aux2, 3204 to 3208.
             yasignadopadre = 10f;
             xasignadopadre = 3205f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2196,11 +2196,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 212: x is 3235 plus aux, 3234 to 3238.
             yasignadopadre = 10f;
             xasignadopadre = 3235f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2217,11 +2217,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 214: x is 3265 plus aux, 3264 to 3268.
             yasignadopadre = 10f;
             xasignadopadre = 3265f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2238,11 +2238,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 215: x is 3280 plus aux2, 3279 to 3283.
             yasignadopadre = 10f;
             xasignadopadre = 3280f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2259,11 +2259,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 217: x is 3322 plus aux, 3321 to 3325.
             yasignadopadre = 10f;
             xasignadopadre = 3322f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2280,11 +2280,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 218: x is 3346 plus aux, 3345 to 3349.
             yasignadopadre = 10f;
             xasignadopadre = 3346f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2301,11 +2301,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 220: x is 3394 plus aux2, 3393 to 3397.
             yasignadopadre = 10f;
             xasignadopadre = 3394f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2322,11 +2322,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 221: x is 3418 plus aux, 3417 to 3421.
             yasignadopadre = 10f;
             xasignadopadre = 3418f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2343,11 +2343,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 223: x is 3464 plus aux, 3463 to 3467.
             yasignadopadre = 10f;
             xasignadopadre = 3464f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2364,11 +2364,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 224: x is 3487 plus aux, 3486 to 3490.
             yasignadopadre = 10f;
             xasignadopadre = 3487f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2385,11 +2385,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 226: x is 3533 plus aux2, 3532 to 3536.
             yasignadopadre = 10f;
             xasignadopadre = 3533f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2406,11 +2406,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 227: x is 3556 plus aux, 3555 to 3559.
             yasignadopadre = 10f;
             xasignadopadre = 3556f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2427,11 +2427,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 229: x is 3602 plus aux, 3601 to 3605.
             yasignadopadre = 10f;
             xasignadopadre = 3602f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2448,11 +2448,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 230: x is 3625 plus aux, 3624 to 3628.
             yasignadopadre = 10f;
             xasignadopadre = 3625f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2469,11 +2469,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 232: x is 3671 plus aux, 3670 to 3674.
             yasignadopadre = 10f;
             xasignadopadre = 3671f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2490,11 +2490,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 233: x is 3694 plus aux2, 3693 to 3697.
             yasignadopadre = 10f;
             xasignadopadre = 3694f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2511,11 +2511,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 235: x is 3740 plus aux, 3739 to 3743.
             yasignadopadre = 10f;
             xasignadopadre = 3740f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2532,11 +2532,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 236: x is 3763 plus aux, 3762 to 3766.
             yasignadopadre = 10f;
             xasignadopadre = 3763f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2553,11 +2553,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 238: x is 3809 plus aux, 3808 to 3812.
             yasignadopadre = 10f;
             xasignadopadre = 3809f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2574,11 +2574,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 239: x is 3832 plus aux2, 3831 to 3835.
             yasignadopadre = 10f;
             xasignadopadre = 3832f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2594,11 +2594,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 241: x is 3878 plus aux, 3877 to 3881. Nothing follows until Progress 248.
             yasignadopadre = 10f;
             xasignadopadre = 3878f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2614,11 +2614,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 248: x is 4039 plus aux, 4038 to 4042.
             yasignadopadre = 10f;
             xasignadopadre = 4039f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2634,11 +2634,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 250: x is 4071 plus aux2, 4070 to 4074.
             yasignadopadre = 10f;
             xasignadopadre = 4071f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2654,11 +2654,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 252: x is 4086 plus aux, 4085 to 4089. Nothing follows until Progress 257.
             yasignadopadre = 10f;
             xasignadopadre = 4086f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2674,11 +2674,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 257: x is 4130 plus aux, 4129 to 4133.
             yasignadopadre = 10f;
             xasignadopadre = 4130f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2694,11 +2694,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 259: x is 4150 plus aux, 4149 to 4153.
             yasignadopadre = 10f;
             xasignadopadre = 4150f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2714,11 +2714,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 261: x is 4170 plus aux2, 4169 to 4173.
             yasignadopadre = 10f;
             xasignadopadre = 4170f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2734,11 +2734,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 263: x is 4190 plus aux, 4189 to 4193.
             yasignadopadre = 10f;
             xasignadopadre = 4190f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2754,11 +2754,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 265: x is 4210 plus aux, 4209 to 4213.
             yasignadopadre = 10f;
             xasignadopadre = 4210f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2775,11 +2775,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 267: x is 4230 plus aux2, 4229 to 4233.
             yasignadopadre = 10f;
             xasignadopadre = 4230f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2796,11 +2796,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 269: x is 4265 plus aux, 4264 to 4268. Nothing follows until Progress 277.
             yasignadopadre = 10f;
             xasignadopadre = 4265f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2819,11 +2819,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 277: x is 4385 plus aux2, 4384 to 4388.
             yasignadopadre = 10f;
             xasignadopadre = 4385f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2840,11 +2840,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 279: x is 4415 plus aux, 4414 to 4418. This is the last entry of stage two.
             yasignadopadre = 10f;
             xasignadopadre = 4415f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2870,11 +2870,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 280: x is 4430 plus aux, 4429 to 4433, from y 10.
             yasignadopadre = 10f;
             xasignadopadre = 4430f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2891,11 +2891,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 282: x is 4460 plus aux2, 4459 to 4463.
             yasignadopadre = 10f;
             xasignadopadre = 4460f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2912,11 +2912,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 283: x is 4475 plus aux, 4474 to 4478.
             yasignadopadre = 10f;
             xasignadopadre = 4475f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2933,11 +2933,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 285: x is 4505 plus aux, 4504 to 4508.
             yasignadopadre = 10f;
             xasignadopadre = 4505f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2954,11 +2954,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 286: x is 4520 plus aux2, 4519 to 4523.
             yasignadopadre = 10f;
             xasignadopadre = 4520f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2975,11 +2975,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 288: x is 4550 plus aux, 4549 to 4553.
             yasignadopadre = 10f;
             xasignadopadre = 4550f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -2996,11 +2996,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 289: x is 4565 plus aux, 4564 to 4568.
             yasignadopadre = 10f;
             xasignadopadre = 4565f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3017,11 +3017,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 291: x is 4595 plus aux2, 4594 to 4598.
             yasignadopadre = 10f;
             xasignadopadre = 4595f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3038,11 +3038,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 293: x is 4625 plus aux, 4624 to 4628.
             yasignadopadre = 10f;
             xasignadopadre = 4625f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3059,11 +3059,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 295: x is 4655 plus aux, 4654 to 4658.
             yasignadopadre = 10f;
             xasignadopadre = 4655f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3080,11 +3080,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 297: x is 4685 plus aux, 4684 to 4688.
             yasignadopadre = 10f;
             xasignadopadre = 4685f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3101,11 +3101,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 299: x is 4715 plus aux2, 4714 to 4718.
             yasignadopadre = 10f;
             xasignadopadre = 4715f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3122,11 +3122,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 301: x is 4748 plus aux, 4747 to 4751.
             yasignadopadre = 10f;
             xasignadopadre = 4748f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3143,11 +3143,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 303: x is 4796 plus aux, 4795 to 4799.
             yasignadopadre = 10f;
             xasignadopadre = 4796f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3164,11 +3164,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 305: x is 4844 plus aux, 4843 to 4847.
             yasignadopadre = 10f;
             xasignadopadre = 4844f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3185,11 +3185,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 307: x is 4890 plus aux, 4889 to 4893.
             yasignadopadre = 10f;
             xasignadopadre = 4890f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3206,11 +3206,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 309: x is 4936 plus aux2, 4935 to 4939.
             yasignadopadre = 10f;
             xasignadopadre = 4936f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3227,11 +3227,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 311: x is 4982 plus aux, 4981 to 4985.
             yasignadopadre = 10f;
             xasignadopadre = 4982f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3248,11 +3248,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 313: x is 5028 plus aux, 5027 to 5031.
             yasignadopadre = 10f;
             xasignadopadre = 5028f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3269,11 +3269,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 315: x is 5074 plus aux, 5073 to 5077.
             yasignadopadre = 10f;
             xasignadopadre = 5074f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3290,11 +3290,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 317: x is 5120 plus aux2, 5119 to 5123.
             yasignadopadre = 10f;
             xasignadopadre = 5120f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3311,11 +3311,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 319: x is 5166 plus aux, 5165 to 5169.
             yasignadopadre = 10f;
             xasignadopadre = 5166f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3332,11 +3332,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 321: x is 5212 plus aux, 5211 to 5215.
             yasignadopadre = 10f;
             xasignadopadre = 5212f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3353,11 +3353,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 323: x is 5258 plus aux, 5257 to 5261.
             yasignadopadre = 10f;
             xasignadopadre = 5258f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3374,11 +3374,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 325: x is 5304 plus aux2, 5303 to 5307.
             yasignadopadre = 10f;
             xasignadopadre = 5304f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3395,11 +3395,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 327: x is 5350 plus aux, 5349 to 5353.
             yasignadopadre = 10f;
             xasignadopadre = 5350f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3415,11 +3415,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 329: x is 5396 plus aux, 5395 to 5399.
             yasignadopadre = 10f;
             xasignadopadre = 5396f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3436,11 +3436,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 331: x is 5442 plus aux2, 5441 to 5445.
             yasignadopadre = 10f;
             xasignadopadre = 5442f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3457,11 +3457,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 333: x is 5488 plus aux, 5487 to 5491.
             yasignadopadre = 10f;
             xasignadopadre = 5488f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3478,11 +3478,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 335: x is 5534 plus aux, 5533 to 5537.
             yasignadopadre = 10f;
             xasignadopadre = 5534f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3499,11 +3499,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 337: x is 5580 plus aux, 5579 to 5583.
             yasignadopadre = 10f;
             xasignadopadre = 5580f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3520,11 +3520,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 339: x is 5626 plus aux2, 5625 to 5629.
             yasignadopadre = 10f;
             xasignadopadre = 5626f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3541,11 +3541,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 341: x is 5670 plus aux, 5669 to 5673.
             yasignadopadre = 10f;
             xasignadopadre = 5670f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3562,11 +3562,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 343: x is 5704 plus aux, 5703 to 5707.
             yasignadopadre = 10f;
             xasignadopadre = 5704f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3582,11 +3582,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 344: x is 5713 plus aux2, 5712 to 5716.
             yasignadopadre = 10f;
             xasignadopadre = 5713f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3602,11 +3602,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 346: x is 5730 plus aux, 5729 to 5733.
             yasignadopadre = 10f;
             xasignadopadre = 5730f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3623,11 +3623,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 348: x is 5750 plus aux2, 5749 to 5753.
             yasignadopadre = 10f;
             xasignadopadre = 5750f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3644,11 +3644,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 350: x is 5770 plus aux, 5769 to 5773.
             yasignadopadre = 10f;
             xasignadopadre = 5770f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3665,11 +3665,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 352: x is 5790 plus aux2, 5789 to 5793.
             yasignadopadre = 10f;
             xasignadopadre = 5790f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3686,11 +3686,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 354: x is 5810 plus aux, 5809 to 5813.
             yasignadopadre = 10f;
             xasignadopadre = 5810f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3707,11 +3707,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 356: x is 5830 plus aux, 5829 to 5833.
             yasignadopadre = 10f;
             xasignadopadre = 5830f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3728,11 +3728,11 @@ public class comidaposiciones1 : MonoBehaviour
             // Progress 358: x is 5850 plus aux2, 5849 to 5853.
             yasignadopadre = 10f;
             xasignadopadre = 5850f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux2, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 
@@ -3749,11 +3749,11 @@ public class comidaposiciones1 : MonoBehaviour
             // values place nothing.
             yasignadopadre = 10f;
             xasignadopadre = 5860f;
-            col2D = por2[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
-            rb = por2[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
+            col2D = comidas[lugardeaparicionpadre].GetComponent<CapsuleCollider2D>();
+            rb = comidas[lugardeaparicionpadre].GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
             col2D.isTrigger = false;
-            por2[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, zlaser);
+            comidas[lugardeaparicionpadre].transform.position = new Vector3(xasignadopadre + aux, yasignadopadre, profundidad);
             Invoke("congelar", 0.3f);
 
 

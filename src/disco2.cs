@@ -13,7 +13,7 @@ public class disco2 : MonoBehaviour {
 	/// flips the state.
 	/// </summary>
 	int offsetState=5;
-	bool actiok;
+	bool discActive;
 	public GameObject DiscObject;
 
 	public void OnMouseDown(){
@@ -23,13 +23,13 @@ public class disco2 : MonoBehaviour {
 	}
 
 	void Update(){
-		actiok = DiscObject.GetComponent<DiscSensor>().Activated;
-		if (actiok && offsetState == 9) {
+		discActive = DiscObject.GetComponent<DiscSensor>().Activated;
+		if (discActive && offsetState == 9) {
 			transform.position = new Vector3 (transform.position.x, transform.position.y + 6, -3);
 			offsetState = 5;
 		} 
 
-		if (!actiok && offsetState == 5) {
+		if (!discActive && offsetState == 5) {
 			transform.position = new Vector3 (transform.position.x, transform.position.y - 6, -3);
 			offsetState = 9;
 		}

@@ -10,7 +10,7 @@ public class puntaje : MonoBehaviour {
 	
 	int active = 0;
 	
-	bool bocon = true;
+	bool vivo = true;
 	
 	bool show=false;
 	
@@ -73,7 +73,7 @@ public class puntaje : MonoBehaviour {
 
 		GameStateObject.GetComponent<EstadoJuego>().ResetPending=Score;
 		
-		bocon= GameStateObject.GetComponent<EstadoJuego>().IsAlive;
+		vivo= GameStateObject.GetComponent<EstadoJuego>().IsAlive;
 
 		// The text changes only when the score beats the highest value shown so far.
 		if(Score>puntosAca)
@@ -85,14 +85,14 @@ public class puntaje : MonoBehaviour {
 		}
 
 
-		if(bocon){
+		if(vivo){
 			
 			show=false;
 		}
 		
 		
 		// show keeps puntos from repeating until IsAlive turns true again.
-		if(bocon==false&&show==false){
+		if(vivo==false&&show==false){
 
 			Invoke("puntos",0);
 		}
@@ -115,7 +115,7 @@ public class puntaje : MonoBehaviour {
 	{
 		show=true;
 
-			if(bocon==false){
+			if(vivo==false){
 				// The high score is saved only when it is strictly beaten.
 				if(Score>EstadoJuego.Instance.HighScore)
 				{

@@ -29,7 +29,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 	/// </summary>
 	int numeroenemigo = 0;
 	int numerocongelar = 0;
-	float desplazamientox;
+	float desplazamiento2;
 	float positionx;
 	float positiony;
 	float desplazamiento;
@@ -71,9 +71,9 @@ public class enemigosposiciones0 : MonoBehaviour {
 			enemigoreferencia = spawnRoot.transform.Find ("enemyficcion2").gameObject;
 		} else if (numeromapa == 3) {
 			// Only desierto0 can be chosen here, because otrodesiertonum is fixed at 0 just above.
-			// The desplazamientox value drawn on the next line is replaced on every respawn tick.
+			// The desplazamiento2 value drawn on the next line is replaced on every respawn tick.
 			int otrodesiertonum = 0;
-			desplazamientox = Random.Range(0,2);
+			desplazamiento2 = Random.Range(0,2);
 			if (otrodesiertonum == 0) {
 				enemigoreferencia = spawnRoot.transform.Find ("desierto0").gameObject;
 			} else if (otrodesiertonum == 1) {
@@ -116,9 +116,10 @@ public class enemigosposiciones0 : MonoBehaviour {
 		// checkpoint value, each 0.5 s tick places another enemy there, taking the next pool slot
 		// each time.
 		platformCode = platformObserver.GetComponent<observadorplatafromas> ().PlayerContactCount;
-		// The int overload of Random.Range excludes its upper bound, so desplazamientox and desplazamiento
-		// are each 1 or 2. For example, at checkpoint 117 the enemy lands at x 1799 or 1800.
-		desplazamientox = Random.Range (1, 3); 
+		// The int overload of Random.Range excludes its upper bound, so desplazamiento2 and
+		// desplazamiento are each 1 or 2. For example, at checkpoint 117 the enemy lands at x 1799 or
+		// 1800.
+		desplazamiento2 = Random.Range (1, 3); 
 		desplazamiento = Random.Range (1, 3); 
 		// This runs on every tick, even when no checkpoint below matches, so the current slot is
 		// switched on while it still sits at poolingPosition. The index only advances when a
@@ -142,7 +143,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			// back to kinematic with a trigger collider.
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			// String-based Invoke resolves congelar by name, so renaming that method silently stops
 			// the freeze.
@@ -164,7 +165,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -180,7 +181,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -197,7 +198,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -230,7 +231,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -246,7 +247,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -262,7 +263,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -279,7 +280,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -296,7 +297,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -328,7 +329,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -344,7 +345,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -376,7 +377,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -392,7 +393,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -427,7 +428,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -443,7 +444,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -459,7 +460,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -491,7 +492,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -507,7 +508,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -523,7 +524,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -553,7 +554,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -583,7 +584,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -613,7 +614,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -628,7 +629,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;
@@ -658,7 +659,7 @@ public class enemigosposiciones0 : MonoBehaviour {
 			navecontrol = enemigoactual[numeroenemigo].GetComponent<Rigidbody2D>();
 			navecontrol.isKinematic = false;
 			cubo.isTrigger = false;
-			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamientox, positiony, profundidad);
+			enemigoactual[numeroenemigo].transform.position = new Vector3(positionx + desplazamiento2, positiony, profundidad);
 
 			Invoke("congelar", 0.5f);
 			numeroenemigo++;

@@ -837,7 +837,7 @@ public class EstadoJuego : MonoBehaviour {
 
 	private void CargarDatos()
 	{
-		// Without a save file, StartLives defaults to 0 and LevelNumber keeps its current value.
+		// Without a save file, StartLives defaults to 6 and LevelNumber keeps its current value.
 		if (File.Exists(savePath))
 		{
 			BinaryFormatter bf = new BinaryFormatter();
@@ -867,7 +867,7 @@ public class EstadoJuego : MonoBehaviour {
 		else
 		{
 			HighScore = 0;
-			StartLives = 0;
+			StartLives = 6;
 			SavedVolume = 1;
 			ButtonValue = 0;
 			BonusReady = false;

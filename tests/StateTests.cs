@@ -139,7 +139,7 @@ public class StateTests : GameScene
     {
         EstadoJuego first = Obj("estado", "estado").AddComponent<EstadoJuego>();
         Host.Frame();
-        Assert.Equal(0, first.Lives);
+        Assert.Equal(6, first.Lives);
         Assert.Equal(1f, first.Volume);
         first.HighScore = 1234; first.StartLives = 4; first.SavedVolume = 0.4f; first.ButtonValue = 1;
         first.BonusReady = true; first.LevelNumber = 3;
